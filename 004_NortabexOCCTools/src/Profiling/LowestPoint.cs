@@ -1,0 +1,14 @@
+using gp;
+using Nortabex.OCCTools.ToolPath;
+
+namespace Nortabex.OCCTools.Profiling
+{
+    /// <summary>
+    /// Pairs a contact point with the tool centre point offset used to reach it.
+    /// </summary>
+    struct LowestPoint
+    {
+        public gp_Pnt Point;
+        public gp_Vec TCPOffset;
+    }
+}
