@@ -1,4 +1,3 @@
-using Nortabex.CSharpUtilities;
 using gp;
 
 namespace Nortabex.OCCTools

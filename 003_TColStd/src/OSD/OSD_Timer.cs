@@ -54,12 +54,12 @@ public class OSD_Timer : OSD_Chronometer {
   /// owns.
   /// </summary>
   public struct CRef {
-    public OSD.OSD_Timer Ptr;
-    public CRef(OSD.OSD_Timer ptr){Ptr = ptr;}
-    public OSD.OSD_Timer AsReference() {
+    public global::OSD.OSD_Timer Ptr;
+    public CRef(global::OSD.OSD_Timer ptr){Ptr = ptr;}
+    public global::OSD.OSD_Timer AsReference() {
       return Ptr;
     }
-    public OSD.OSD_Timer AsCopy() {
+    public global::OSD.OSD_Timer AsCopy() {
       return Ptr.MakeCopy();
     }
   }

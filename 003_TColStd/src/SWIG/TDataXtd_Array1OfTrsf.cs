@@ -60,13 +60,13 @@ public class TDataXtd_Array1OfTrsf : IDisposable {
   public TDataXtd_Array1OfTrsf(int Low, int Up) : this(OCCwrapCSharpPINVOKE.new_TDataXtd_Array1OfTrsf__SWIG_0(Low, Up), true) {
   }
 
-  public TDataXtd_Array1OfTrsf(SWIG.gp.gp_Trsf Item, int Low, int Up) : this(OCCwrapCSharpPINVOKE.new_TDataXtd_Array1OfTrsf__SWIG_1(SWIG.gp.gp_Trsf.getCPtr(Item), Low, Up), true) {
+  public TDataXtd_Array1OfTrsf(global::gp.gp_Trsf Item, int Low, int Up) : this(OCCwrapCSharpPINVOKE.new_TDataXtd_Array1OfTrsf__SWIG_1(global::gp.gp_Trsf.getCPtr(Item), Low, Up), true) {
     // Native failures are stored during the call and rethrown here.
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void Init(SWIG.gp.gp_Trsf V) {
-    OCCwrapCSharpPINVOKE.TDataXtd_Array1OfTrsf_Init(swigCPtr, SWIG.gp.gp_Trsf.getCPtr(V));
+  public void Init(global::gp.gp_Trsf V) {
+    OCCwrapCSharpPINVOKE.TDataXtd_Array1OfTrsf_Init(swigCPtr, global::gp.gp_Trsf.getCPtr(V));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -101,21 +101,21 @@ public class TDataXtd_Array1OfTrsf : IDisposable {
     return ret;
   }
 
-  public void SetValue(int Index, SWIG.gp.gp_Trsf Value) {
-    OCCwrapCSharpPINVOKE.TDataXtd_Array1OfTrsf_SetValue(swigCPtr, Index, SWIG.gp.gp_Trsf.getCPtr(Value));
+  public void SetValue(int Index, global::gp.gp_Trsf Value) {
+    OCCwrapCSharpPINVOKE.TDataXtd_Array1OfTrsf_SetValue(swigCPtr, Index, global::gp.gp_Trsf.getCPtr(Value));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public SWIG.gp.gp_Trsf Value(int Index) {
+  public global::gp.gp_Trsf Value(int Index) {
     // The returned wrapper owns its pointer and frees it on dispose.
-    SWIG.gp.gp_Trsf ret = new SWIG.gp.gp_Trsf(OCCwrapCSharpPINVOKE.TDataXtd_Array1OfTrsf_Value(swigCPtr, Index), true);
+    global::gp.gp_Trsf ret = new global::gp.gp_Trsf(OCCwrapCSharpPINVOKE.TDataXtd_Array1OfTrsf_Value(swigCPtr, Index), true);
     return ret;
   }
 
-  public SWIG.gp.gp_Trsf.CRef ChangeValue(int Index) {
+  public global::gp.gp_Trsf.CRef ChangeValue(int Index) {
     // Non-owning and tied to this array, so the array outlives the reference that is handed out.
-    SWIG.gp.gp_Trsf tmp = new SWIG.gp.gp_Trsf(OCCwrapCSharpPINVOKE.TDataXtd_Array1OfTrsf_ChangeValue(swigCPtr, Index), false, this);
-    return new SWIG.gp.gp_Trsf.CRef(tmp);
+    global::gp.gp_Trsf tmp = new global::gp.gp_Trsf(OCCwrapCSharpPINVOKE.TDataXtd_Array1OfTrsf_ChangeValue(swigCPtr, Index), false, this);
+    return new global::gp.gp_Trsf.CRef(tmp);
   }
 
 }

@@ -5,7 +5,7 @@ namespace SWIG {
 /// Attribute that ties a constraint type to up to four named shapes, an optional plane and a real
 /// value inside a document label.
 /// </summary>
-public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
+public class TDataXtd_Constraint : global::TDF.TDF_Attribute {
   internal TDataXtd_Constraint(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
@@ -16,10 +16,10 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
     checkTransientInheritance();
   }
 
-  public static TDataXtd_Constraint Set(SWIG.TDF.TDF_Label label) {
+  public static TDataXtd_Constraint Set(global::TDF.TDF_Label label) {
     // The returned wrapper owns its native reference. Any error raised on the native side is
     // rethrown right after the call.
-    TDataXtd_Constraint ret = new TDataXtd_Constraint(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_Set__SWIG_0(SWIG.TDF.TDF_Label.getCPtr(label)), true);
+    TDataXtd_Constraint ret = new TDataXtd_Constraint(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_Set__SWIG_0(global::TDF.TDF_Label.getCPtr(label)), true);
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -27,24 +27,24 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
   public TDataXtd_Constraint() : this(OCCwrapCSharpPINVOKE.new_TDataXtd_Constraint(), true) {
   }
 
-  public void Set(TDataXtd_ConstraintEnum type, SWIG.TNaming.TNaming_NamedShape G1) {
+  public void Set(TDataXtd_ConstraintEnum type, global::TNaming.TNaming_NamedShape G1) {
     // The enum is passed as its integer value, so TDataXtd_ConstraintEnum must keep the native
     // numbering.
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_Set__SWIG_1(swigCPtr, (int)type, Standard.Standard_Transient.getCPtr(G1));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void Set(TDataXtd_ConstraintEnum type, SWIG.TNaming.TNaming_NamedShape G1, SWIG.TNaming.TNaming_NamedShape G2) {
+  public void Set(TDataXtd_ConstraintEnum type, global::TNaming.TNaming_NamedShape G1, global::TNaming.TNaming_NamedShape G2) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_Set__SWIG_2(swigCPtr, (int)type, Standard.Standard_Transient.getCPtr(G1), Standard.Standard_Transient.getCPtr(G2));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void Set(TDataXtd_ConstraintEnum type, SWIG.TNaming.TNaming_NamedShape G1, SWIG.TNaming.TNaming_NamedShape G2, SWIG.TNaming.TNaming_NamedShape G3) {
+  public void Set(TDataXtd_ConstraintEnum type, global::TNaming.TNaming_NamedShape G1, global::TNaming.TNaming_NamedShape G2, global::TNaming.TNaming_NamedShape G3) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_Set__SWIG_3(swigCPtr, (int)type, Standard.Standard_Transient.getCPtr(G1), Standard.Standard_Transient.getCPtr(G2), Standard.Standard_Transient.getCPtr(G3));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void Set(TDataXtd_ConstraintEnum type, SWIG.TNaming.TNaming_NamedShape G1, SWIG.TNaming.TNaming_NamedShape G2, SWIG.TNaming.TNaming_NamedShape G3, SWIG.TNaming.TNaming_NamedShape G4) {
+  public void Set(TDataXtd_ConstraintEnum type, global::TNaming.TNaming_NamedShape G1, global::TNaming.TNaming_NamedShape G2, global::TNaming.TNaming_NamedShape G3, global::TNaming.TNaming_NamedShape G4) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_Set__SWIG_4(swigCPtr, (int)type, Standard.Standard_Transient.getCPtr(G1), Standard.Standard_Transient.getCPtr(G2), Standard.Standard_Transient.getCPtr(G3), Standard.Standard_Transient.getCPtr(G4));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -67,8 +67,8 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
     return ret;
   }
 
-  public SWIG.TNaming.TNaming_NamedShape GetPlane() {
-    SWIG.TNaming.TNaming_NamedShape ret = new SWIG.TNaming.TNaming_NamedShape(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_GetPlane(swigCPtr), true);
+  public global::TNaming.TNaming_NamedShape GetPlane() {
+    global::TNaming.TNaming_NamedShape ret = new global::TNaming.TNaming_NamedShape(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_GetPlane(swigCPtr), true);
     return ret;
   }
 
@@ -77,8 +77,8 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
     return ret;
   }
 
-  public SWIG.TDataStd.TDataStd_Real GetValue() {
-    SWIG.TDataStd.TDataStd_Real ret = new SWIG.TDataStd.TDataStd_Real(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_GetValue(swigCPtr), true);
+  public global::TDataStd.TDataStd_Real GetValue() {
+    global::TDataStd.TDataStd_Real ret = new global::TDataStd.TDataStd_Real(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_GetValue(swigCPtr), true);
     return ret;
   }
 
@@ -90,8 +90,8 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
   /// <summary>
   /// Index is passed through unchecked. Valid values depend on NbGeometries.
   /// </summary>
-  public SWIG.TNaming.TNaming_NamedShape GetGeometry(int Index) {
-    SWIG.TNaming.TNaming_NamedShape ret = new SWIG.TNaming.TNaming_NamedShape(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_GetGeometry(swigCPtr, Index), true);
+  public global::TNaming.TNaming_NamedShape GetGeometry(int Index) {
+    global::TNaming.TNaming_NamedShape ret = new global::TNaming.TNaming_NamedShape(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_GetGeometry(swigCPtr, Index), true);
     return ret;
   }
 
@@ -107,7 +107,7 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_SetType(swigCPtr, (int)CTR);
   }
 
-  public void SetPlane(SWIG.TNaming.TNaming_NamedShape plane) {
+  public void SetPlane(global::TNaming.TNaming_NamedShape plane) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_SetPlane(swigCPtr, Standard.Standard_Transient.getCPtr(plane));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -116,12 +116,12 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
   /// Stores the attribute that supplies the dimension value. IsDimension reports whether one
   /// applies.
   /// </summary>
-  public void SetValue(SWIG.TDataStd.TDataStd_Real V) {
+  public void SetValue(global::TDataStd.TDataStd_Real V) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_SetValue(swigCPtr, Standard.Standard_Transient.getCPtr(V));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetGeometry(int Index, SWIG.TNaming.TNaming_NamedShape G) {
+  public void SetGeometry(int Index, global::TNaming.TNaming_NamedShape G) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_SetGeometry(swigCPtr, Index, Standard.Standard_Transient.getCPtr(G));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -158,8 +158,8 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
   /// The native call fills TheList through its pointer. The method never reassigns the reference,
   /// so the caller's list object is the one that receives the labels.
   /// </summary>
-  public static void CollectChildConstraints(SWIG.TDF.TDF_Label aLabel, ref SWIG.TDF.TDF_LabelList TheList) {
-    OCCwrapCSharpPINVOKE.TDataXtd_Constraint_CollectChildConstraints(SWIG.TDF.TDF_Label.getCPtr(aLabel), SWIG.TDF.TDF_LabelList.getCPtr(TheList));
+  public static void CollectChildConstraints(global::TDF.TDF_Label aLabel, ref global::TDF.TDF_LabelList TheList) {
+    OCCwrapCSharpPINVOKE.TDataXtd_Constraint_CollectChildConstraints(global::TDF.TDF_Label.getCPtr(aLabel), global::TDF.TDF_LabelList.getCPtr(TheList));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -168,19 +168,19 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
     return ret;
   }
 
-  public override void Restore(SWIG.TDF.TDF_Attribute With) {
+  public override void Restore(global::TDF.TDF_Attribute With) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_Restore(swigCPtr, Standard.Standard_Transient.getCPtr(With));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override SWIG.TDF.TDF_Attribute NewEmpty() {
+  public override global::TDF.TDF_Attribute NewEmpty() {
     // The returned object is a plain TDF_Attribute wrapper. Use DownCast to reach constraint
     // members.
-    SWIG.TDF.TDF_Attribute ret = new SWIG.TDF.TDF_Attribute(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_NewEmpty(swigCPtr), true);
+    global::TDF.TDF_Attribute ret = new global::TDF.TDF_Attribute(OCCwrapCSharpPINVOKE.TDataXtd_Constraint_NewEmpty(swigCPtr), true);
     return ret;
   }
 
-  public override void Paste(SWIG.TDF.TDF_Attribute Into, SWIG.TDF.TDF_RelocationTable RT) {
+  public override void Paste(global::TDF.TDF_Attribute Into, global::TDF.TDF_RelocationTable RT) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_Paste(swigCPtr, Standard.Standard_Transient.getCPtr(Into), Standard.Standard_Transient.getCPtr(RT));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -193,7 +193,7 @@ public class TDataXtd_Constraint : SWIG.TDF.TDF_Attribute {
     return ret;
   }
 
-  public override void References(SWIG.TDF.TDF_DataSet DS) {
+  public override void References(global::TDF.TDF_DataSet DS) {
     OCCwrapCSharpPINVOKE.TDataXtd_Constraint_References(swigCPtr, Standard.Standard_Transient.getCPtr(DS));
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }

@@ -55,7 +55,7 @@ namespace TNaming {
             } finally { if (isTaken_) System.Threading.Monitor.Exit(__conditionalAquireTarget__);}
         }
         
-        public TNaming_Iterator(TNaming.TNaming_NamedShape anAtt) : this(SWIG.OCCwrapCSharpPINVOKE.new_TNaming_Iterator__SWIG_0(Standard.Standard_Transient.getCPtr(anAtt)), true) {
+        public TNaming_Iterator(global::TNaming.TNaming_NamedShape anAtt) : this(SWIG.OCCwrapCSharpPINVOKE.new_TNaming_Iterator__SWIG_0(Standard.Standard_Transient.getCPtr(anAtt)), true) {
             // Native errors are only recorded during the call, so they are rethrown here before
             // the new wrapper is used.
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();

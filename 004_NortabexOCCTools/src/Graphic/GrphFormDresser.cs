@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Nortabex.OCCTools.Graphic;
-using Nortabex.OCCTools.General;
 using TopoDS;
 using gp;
 using BRepBuilderAPI;

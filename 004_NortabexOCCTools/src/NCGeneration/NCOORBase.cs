@@ -1,4 +1,3 @@
-using Nortabex.OCCJavaAddin;
 using GeomAbs;
 
 namespace Nortabex.OCCTools.NCGeneration

@@ -1,4 +1,3 @@
-using Nortabex.OCCJavaAddin;
 using Adaptor3d;
 using GeomAbs;
 using System;
@@ -108,7 +107,7 @@ namespace Nortabex.OCCTools.NCGeneration
       //contour
       bool movementCommand = true;
 
-      for (; (i < _curves.Count) && (_curves[i].Type == NCCurveType.Contour); i++)
+      for (; (i < _curves.Count) && (_curves[i].Type == NCCurveType.Profile); i++)
       {
         string feedValue;
         if (movementCommand)

@@ -1,4 +1,3 @@
-using Nortabex.OCCJavaAddin;
 using GeomAbs;
 using System;
 using System.Text;
@@ -97,7 +96,7 @@ namespace Nortabex.OCCTools.NCGeneration
       }
 
       //contour
-      while ((i < _curves.Count) && (_curves[i].Type == NCCurveType.Contour))
+      while ((i < _curves.Count) && (_curves[i].Type == NCCurveType.Profile))
       {
         NCCurve curve = _curves[i];
         changedFeed = currentFeed != curve.Feed;

@@ -127,7 +127,7 @@ namespace Nortabex.OCCTools.NCGeneration
                 lineNr += 10;
             }
 
-            while (curvenr < _curves.Count && (_curves[curvenr].Type == NCCurveType.UpCut || _curves[curvenr].Type == NCCurveType.DownCut))
+            while (curvenr < _curves.Count && _curves[curvenr].Type == NCCurveType.Profile)
             {
                 NCCurve currentCurve = _curves[curvenr];
                 // A feed word is written only when the feed differs from the previous move; feed

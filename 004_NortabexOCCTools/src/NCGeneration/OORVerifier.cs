@@ -583,7 +583,7 @@ namespace Nortabex.OCCTools.NCGeneration
                         for (int i = 0; i < Curves.Count; i++)
                         {
                             GeomAdaptor_Curve curCurve = Curves[i];
-                            if (curCurve.GetCurveType() == GeomAbs_CurveType.Circle)
+                            if (curCurve.GetCurveType() == GeomAbs_CurveType.GeomAbs_Circle)
                             {
                                 double firstParameter = curCurve.FirstParameter();
                                 double lastParameter = curCurve.LastParameter();
@@ -983,7 +983,7 @@ namespace Nortabex.OCCTools.NCGeneration
         {
             foreach (GeomAdaptor_Curve curCurve in Curves)
             {
-                if (curCurve.GetCurveType() != GeomAbs_CurveType.Line && curCurve.GetCurveType() != GeomAbs_CurveType.Circle && curCurve.GetCurveType() != GeomAbs_CurveType.BSplineCurve)
+                if (curCurve.GetCurveType() != GeomAbs_CurveType.GeomAbs_Line && curCurve.GetCurveType() != GeomAbs_CurveType.GeomAbs_Circle && curCurve.GetCurveType() != GeomAbs_CurveType.GeomAbs_BSplineCurve)
                 {
                     return true;
                 }

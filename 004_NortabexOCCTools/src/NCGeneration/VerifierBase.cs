@@ -1,5 +1,4 @@
 using Nortabex.OCCTools.Collections;
-using Nortabex.OCCJavaAddin;
 using Adaptor3d;
 using GeomAbs;
 using System;
@@ -32,7 +31,9 @@ namespace Nortabex.OCCTools.NCGeneration
       NoContactAtEndPoint,
       GrindingWheelTooLarge,
       PrePositionGreaterEqualSafetyPosition,
-      StartAllowanceGreaterEqualPrePosition
+      StartAllowanceGreaterEqualPrePosition,
+      TCPTrackAbort_NoContactAtStartPoint,
+      TCPTrackAbort_Other
     };
 
     public VerifierError Error { get; protected set; }
@@ -118,8 +119,8 @@ namespace Nortabex.OCCTools.NCGeneration
     /// die Steuerung, speziell für den jeweiligen Anwendungsfall richtig angeordnet ist.
     /// </summary>
     protected abstract void VerifyHeidenhain();
-    protected abstract void VerifyFanuc();
-    protected abstract void VerifyGeneral();
+    protected virtual void VerifyFanuc() { }
+    protected virtual void VerifyGeneral() { }
     protected abstract bool invalidElements();
     protected abstract bool hasGaps();
 
@@ -334,7 +335,7 @@ namespace Nortabex.OCCTools.NCGeneration
               ncCurves[indexOfFirstNcElementOfInnerCornerConvex + 2]);
             // Once the arc is removed, both neighbours are replaced by the gap-closed curves, and
             // the index list loses the same slot to keep it aligned with ncCurves.
-            if (gaps.Error == CloseGaps.CloseGapsError.NoError && gaps.ClosedCurves.Count == 2)
+            if (gaps.Error == CloseGaps.ClosingError.NoError && gaps.ClosedCurves.Count == 2)
             {
               ncCurves.RemoveAt(indexOfFirstNcElementOfInnerCornerConvex + 1);
               TCPTrackCorrespondingNCIndex.RemoveAt(indexOfFirstNcElementOfInnerCornerConvex + 1);

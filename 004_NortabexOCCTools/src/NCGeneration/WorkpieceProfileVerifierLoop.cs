@@ -35,7 +35,7 @@ namespace Nortabex.OCCTools.NCGeneration
         {
             base.VerifyHeidenhain();
 							
-			if(Error == VerifyError.None)
+			if(Error == VerifierError.NoError)
 			{
 				if (FromLeftToRight == false)
 				{

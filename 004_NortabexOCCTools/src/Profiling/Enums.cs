@@ -1,5 +1,4 @@
 using gp;
-using Nortabex.OCCTools.ToolPath;
 
 namespace Nortabex.OCCTools.Profiling
 {

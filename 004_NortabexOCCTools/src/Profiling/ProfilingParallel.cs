@@ -14,7 +14,6 @@ using Geom;
 using Nortabex.ToolCollection.TCMath;
 using Nortabex.OCCTools.Collections;
 using System.Threading.Tasks;
-using Nortabex.ToolCollection.Attributes;
 using System.Windows.Forms;
 
 namespace Nortabex.OCCTools.Profiling {
@@ -485,7 +484,7 @@ namespace Nortabex.OCCTools.Profiling {
 								#region TCP-Track
 								if (cntPrm - prmtrFrst > _currentParameterTolerance) {
 									bool pointTcp = false;
-									if (cntElmnt.Type != ContactType.Arc) {
+									if (cntElmnt.Type != ContactElement.ContactType.Arc) {
 										transformation.SetTranslation(cntElmnt.ContactVector.Multiplied(-1));
 										tcpTrackEdge = new BRepBuilderAPI_MakeEdge(crntCrv.Curve(), prmtrFrst, cntPrm).Shape();
 									} else {
@@ -883,7 +882,7 @@ namespace Nortabex.OCCTools.Profiling {
 			double sign = _toolDirectionPositive ? -0.1 : 0.1;
 			RoundContour round = new RoundContour(_profile, System.Math.Abs(sign), false, TypeOfContour.Open);
 			round.Round();
-			if (round.Error == RoundContour.RoundContourError.NoError) {
+			if (round.Error == RoundContour.RoundingError.NoError) {
 		  	ToolOffset off = new ToolOffset(round.RoundedContour, sign, 0, TypeOfContour.Open);
 		  	_totalProfile.AddRange(off.OffsetContour);
 		  }

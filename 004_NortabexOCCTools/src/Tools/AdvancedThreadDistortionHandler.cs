@@ -296,7 +296,7 @@ namespace Nortabex.OCCTools.Tools
                         List<GeomAdaptor_Curve> convertedPart = new List<GeomAdaptor_Curve>();
                         // If the conversion fails, an empty list is added, so that run is left out
                         // of the result.
-                        if (converter.Error == eConverterError.none)
+                        if (converter.Error == ConverterSplineToArcsAndLines.ConversionError.NoError)
                         {
                             foreach (var element in converter.ConvertedSpline)
                             {

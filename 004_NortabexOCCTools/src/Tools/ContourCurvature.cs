@@ -6,11 +6,9 @@ using Adaptor3d;
 using gp;
 using GeomAbs;
 using Standard;
-using Quantities;
 using GCPnts;
 using Extrema;
 using GeomAPI;
-using GC;
 using Geom;
 using Geom2d;
 

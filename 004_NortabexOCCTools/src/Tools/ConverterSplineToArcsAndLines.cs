@@ -265,7 +265,7 @@ namespace Nortabex.OCCTools.Tools
             {
                 foreach (TopoDS_Shape shape in m_ShapesConvertedSpline)
                 {
-                    m_ConvertedSpline.Add(new BRepAdaptor_Curve(TopoDS.TopoDS.ToEdge(shape)).Curve());
+                    m_ConvertedSpline.Add(new BRepAdaptor_Curve(TopoDS.ToEdge(shape)).Curve());
                 }
             }
             else

@@ -313,7 +313,7 @@ namespace Nortabex.OCCTools.Tools
 
 				// The closed check has no effect on the result; once verification passes this
 				// always returns true.
-				return (tc.ContourClosed(m_GrindingWheelTrack) || true );
+				return (tc.ContourClosed(m_GrindingWheelTrack, TypeOfContour.Closed) || true );
 			}
 			else
 			{

@@ -9,16 +9,13 @@ using Geom;
 using GeomAdaptor;
 using Adaptor3d;
 using Adaptor2d;
-using GC;
 using GCPnts;
 using GeomAPI;
 using Geom2dAPI;
 using Geom2dConvert;
 using ProjLib;
 
-using ToolCollection;
 using Nortabex.OCCTools.Collections;
-using Nortabex.OCCTools.MathTools;
 
 namespace Nortabex.OCCTools.Tools
 {

@@ -101,7 +101,7 @@ namespace Nortabex.OCCTools.Tools
       // For a clockwise arc the offset side lies toward the centre, so the radius shrinks. For
       // example, a radius of 5 with an offset of 2 gives 3 for a clockwise arc and 7 for a
       // counter-clockwise one. Abs flips the side if the offset exceeds the radius.
-      if (m_GeomAdaptorToolCollection.GetCircleDirection(Circle) == CircleDirection.CW)
+      if (m_GeomAdaptorToolCollection.GetCircleDirection(Circle) == Nortabex.OCCTools.Direction.CW)
       {
         circle.SetRadius(System.Math.Abs(circle.Radius() - m_Offset));
       }

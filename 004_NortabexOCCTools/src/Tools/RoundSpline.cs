@@ -572,7 +572,7 @@ namespace Nortabex.OCCTools.Tools
             // leave the shape list partial.
             foreach (TopoDS_Shape shape in m_RoundedSplineShapes)
             {
-                m_RoundedSplineCurves.Add(new BRepAdaptor_Curve(TopoDS.TopoDS.ToEdge(shape)).Curve());
+                m_RoundedSplineCurves.Add(new BRepAdaptor_Curve(TopoDS.ToEdge(shape)).Curve());
             }
         }
         #endregion

@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
-using OCC.GeomAbs;
-using OCC.TopoDS;
-using OCC.gp;
-using OCC.Geom;
-using OCC.BRepAdaptor;
-using OCC.BRepBuilderAPI;
-using OCC.GeomAdaptor;
-using OCC.Adaptor3d;
-using OCC;
+using GeomAbs;
+using TopoDS;
+using gp;
+using Geom;
+using BRepAdaptor;
+using BRepBuilderAPI;
+using GeomAdaptor;
+using Adaptor3d;
 using Nortabex.OCCTools.Collections;
 
 namespace Nortabex.OCCTools.Tools

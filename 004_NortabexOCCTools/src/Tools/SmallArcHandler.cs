@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using OCC.gp;
-using OCC.GeomAdaptor;
+using gp;
+using GeomAdaptor;
 using Nortabex.OCCTools.Collections;
-using OCC.BRepAdaptor;
-using OCC.BRepBuilderAPI;
-using OCC.GeomAbs;
-using OCC.Geom;
+using BRepAdaptor;
+using BRepBuilderAPI;
+using GeomAbs;
+using Geom;
 
 namespace Nortabex.OCCTools.Tools
 {

@@ -257,7 +257,7 @@ namespace Nortabex.OCCTools.Tools
                 ConverterSplineToArcsAndLines coner1 = new ConverterSplineToArcsAndLines(new BRepAdaptor.BRepAdaptor_Curve(edge1).Curve(), 0.0005);
 
                 List<GeomAdaptor_Curve> connected = new List<GeomAdaptor_Curve>();
-                if (coner1.Error == ConverterSplineToArcsAndLines.ErrorType.SUCESS)
+                if (coner1.Error == ConverterSplineToArcsAndLines.ConversionError.NoError)
                 {
                     foreach (GeomAdaptor_Curve convert in coner1.ConvertedSpline)
                     {

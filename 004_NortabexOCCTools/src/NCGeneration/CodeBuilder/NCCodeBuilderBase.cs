@@ -56,7 +56,7 @@ namespace Nortabex.OCCTools.NCGeneration.CodeBuilder
         /// vector from the start to the end of the curve. The X word is taken from the Y component
         /// scaled by YFactor.
         /// </summary>
-        public string G00_X(int lineNumber, GeomAdaptor_Curve curve, bool relative)
+        public string G00_X(int lineNumber, GeomAdaptor_Curve curve, bool relative = false)
         {
             gp_Pnt p = curve.Value(curve.LastParameter());
             string retVal = string.Empty;
@@ -86,7 +86,7 @@ namespace Nortabex.OCCTools.NCGeneration.CodeBuilder
         /// The Z word is taken from the X component scaled by XFactor, matching the ZX plane
         /// mapping used by the other ZX methods.
         /// </summary>
-        public string G00_Z(int lineNumber, GeomAdaptor_Curve curve, bool relative)
+        public string G00_Z(int lineNumber, GeomAdaptor_Curve curve, bool relative = false)
         {
             gp_Pnt p = curve.Value(curve.LastParameter());
             string retVal = string.Empty;
@@ -125,7 +125,7 @@ namespace Nortabex.OCCTools.NCGeneration.CodeBuilder
         /// additionalString is appended after a space only when it is non-empty. withLineFeed =
         /// false leaves the block open so the caller can append more words.
         /// </summary>
-        public string G00_ZX(int lineNumber, GeomAdaptor_Curve curve, bool relative, string additionalString = "", bool withLineFeed = true)
+        public string G00_ZX(int lineNumber, GeomAdaptor_Curve curve, bool relative = false, string additionalString = "", bool withLineFeed = true)
         {
             gp_Pnt p = curve.Value(curve.LastParameter());
             string retVal = string.Empty;

@@ -1,0 +1,34 @@
+namespace Prs3d {
+
+using System;
+
+public class Prs3d_ArrowAspect : MMgt.MMgt_TShared {
+  internal Prs3d_ArrowAspect(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.Prs3d_ArrowAspect_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  public static Prs3d_ArrowAspect DownCast(Standard.Standard_Transient T) {
+    Prs3d_ArrowAspect ret = new Prs3d_ArrowAspect(SWIG.OCCwrapCSharpPINVOKE.Prs3d_ArrowAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.Prs3d_ArrowAspect_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,34 @@
+namespace Prs3d {
+
+using System;
+
+public class Prs3d_DatumAspect : MMgt.MMgt_TShared {
+  internal Prs3d_DatumAspect(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.Prs3d_DatumAspect_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  public static Prs3d_DatumAspect DownCast(Standard.Standard_Transient T) {
+    Prs3d_DatumAspect ret = new Prs3d_DatumAspect(SWIG.OCCwrapCSharpPINVOKE.Prs3d_DatumAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.Prs3d_DatumAspect_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,22 @@
+namespace SWIG {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_Graphic3d_CLight {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_Graphic3d_CLight(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_Graphic3d_CLight() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_Graphic3d_CLight obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,22 @@
+namespace SWIG {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_p_Graphic3d_FrameBuffer {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_p_Graphic3d_FrameBuffer(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_p_Graphic3d_FrameBuffer() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_p_Graphic3d_FrameBuffer obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,34 @@
+namespace StepGeom {
+
+using System;
+
+public class StepGeom_Axis1Placement : StepGeom_GeometricRepresentationItem {
+  internal StepGeom_Axis1Placement(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis1Placement_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  public static StepGeom_Axis1Placement DownCast(Standard.Standard_Transient T) {
+    StepGeom_Axis1Placement ret = new StepGeom_Axis1Placement(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis1Placement_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis1Placement_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

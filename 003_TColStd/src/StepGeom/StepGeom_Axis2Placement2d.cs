@@ -1,0 +1,34 @@
+namespace StepGeom {
+
+using System;
+
+public class StepGeom_Axis2Placement2d : StepGeom_GeometricRepresentationItem {
+  internal StepGeom_Axis2Placement2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis2Placement2d_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  public static StepGeom_Axis2Placement2d DownCast(Standard.Standard_Transient T) {
+    StepGeom_Axis2Placement2d ret = new StepGeom_Axis2Placement2d(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis2Placement2d_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.StepGeom_Axis2Placement2d_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

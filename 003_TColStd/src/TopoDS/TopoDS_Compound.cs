@@ -1,0 +1,44 @@
+namespace TopoDS {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class TopoDS_Compound : TopoDS_Shape {
+  private HandleRef swigCPtr;
+
+  internal TopoDS_Compound(IntPtr cPtr, bool cMemoryOwn) : base(SWIG.OCCwrapCSharpPINVOKE.TopoDS_Compound_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal TopoDS_Compound(IntPtr cPtr, bool cMemoryOwn, object Parent) : base(SWIG.OCCwrapCSharpPINVOKE.TopoDS_Compound_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static new HandleRef getCPtr(TopoDS_Compound obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~TopoDS_Compound() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SWIG.OCCwrapCSharpPINVOKE.delete_TopoDS_Compound(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public TopoDS_Compound() : this(SWIG.OCCwrapCSharpPINVOKE.new_TopoDS_Compound(), true) {
+  }
+
+}
+
+}

@@ -1,0 +1,34 @@
+namespace V3d {
+
+using System;
+
+public class V3d_View : MMgt.MMgt_TShared {
+  internal V3d_View(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.V3d_View_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  public static V3d_View DownCast(Standard.Standard_Transient T) {
+    V3d_View ret = new V3d_View(SWIG.OCCwrapCSharpPINVOKE.V3d_View_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.OCCwrapCSharpPINVOKE.V3d_View_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}
