@@ -86,12 +86,6 @@ class Model:
         p = t.split('_')[0]
         return 'global::' + (p + '.' + t if not t.startswith('TDataXtd_') else 'SWIG.' + t)
 
-    def is_enum(self, t):
-        k = self.types.get(short(t))
-        if k:
-            return k[0] == 'enum'
-        return False
-
     def scan(self, s):
         decls = [(m.start(), m) for m in DECL.finditer(s)]
         di = 0
@@ -113,8 +107,7 @@ class Model:
                     params.setdefault(lm.group(2), ('', lm.group(1)))
             end = close_paren(s, m.end())
             args = [self.arg(a, params) for a in split_args(s[m.end():end - 1])]
-            e = {'name': name, 'args': args, 'decl_ret': d.group(1) if d else None,
-                 'member': d.group(2) if d else None}
+            e = {'args': args, 'decl_ret': d.group(1) if d else None}
             self.ret(e, s, m.start(), end)
             self.entries[name] = e
 
@@ -136,14 +129,14 @@ class Model:
         m = re.match(r'^(ref|out)\s+(\w+)$', a)
         if m:
             t = params.get(m.group(2), ('', 'int'))[1]
-            if self.is_enum(t) or short(t) not in PRIM and short(t) not in ('IntPtr',):
+            if short(t) not in PRIM:
                 return {'k': 'refenum', 'cs': 'ref ' + self.full(t), 't': short(t)}
             return {'k': 'ref', 'cs': 'ref ' + short(t), 't': short(t)}
         if a == 'cPtr':
             return {'k': 'ptr', 'cs': 'global::System.IntPtr'}
         if re.match(r'^\w+$', a) and a in params:
             t = params[a][1]
-            if short(t) in PRIM or t in PRIM:
+            if short(t) in PRIM:
                 return {'k': 'prim', 'cs': 'global::System.IntPtr' if short(t) == 'nint' else short(t), 't': short(t)}
             return {'k': 'enumv', 'cs': self.full(t), 't': short(t)}
         raise SystemExit('gen.py: cannot classify argument %r' % a)
@@ -218,5 +211,6 @@ if __name__ == '__main__':
     model = Model(src)
     emit_cs(model, out)
     if len(sys.argv) > 3:
+        sys.dont_write_bytecode = True
         import glue
         glue.emit(model, sys.argv[3], sys.argv[4:])

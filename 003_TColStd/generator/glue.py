@@ -168,7 +168,7 @@ class Glue:
             fn = {'own': 'glue_own', 'view': 'glue_ref', 'ptr': 'glue_ptr'}[rk]
             ret, body = 'void*', 'return %s<%s>(%s);' % (fn, rt, call)
         fail = '' if ret == 'void' else '\n  return 0;'
-        pre = ''.join('\n    ' + p for p in prep)
+        pre = ''.join('\n    ' + p for p in prep + ['OCC_CATCH_SIGNALS'])
         return ('GLUE_API %s CSharp_%s(%s) {\n  GLUE_TRY%s\n    %s\n  GLUE_CATCH%s\n}\n'
                 % (ret, n, ', '.join(args), pre, body, fail))
 

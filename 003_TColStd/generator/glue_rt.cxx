@@ -6,6 +6,7 @@
 #include <TopoDS_Shape.hxx>
 #include <Message_ProgressIndicator.hxx>
 #include <csignal>
+#include <pthread.h>
 #include <new>
 #include <sstream>
 #include <string>
@@ -21,11 +22,17 @@ thread_local int glue_depth;
 static struct sigaction prev_act[NSIG], occ_act[NSIG];
 static const int trapped[] = {SIGSEGV, SIGBUS, SIGFPE, SIGILL};
 
+// Installed with an empty mask: OCC's handler leaves by longjmp, which would keep blocked whatever
+// the kernel blocked on entry (Mono's thread-suspend signals among them).
 static void glue_signal(int sig, siginfo_t* si, void* ctx) {
   struct sigaction& a = glue_depth ? occ_act[sig] : prev_act[sig];
+  sigset_t none, old;
+  sigemptyset(&none);
+  pthread_sigmask(SIG_BLOCK, glue_depth ? &none : &a.sa_mask, &old);
   if (a.sa_flags & SA_SIGINFO) a.sa_sigaction(sig, si, ctx);
   else if (a.sa_handler != SIG_DFL && a.sa_handler != SIG_IGN) a.sa_handler(sig);
   else { signal(sig, SIG_DFL); raise(sig); }
+  pthread_sigmask(SIG_SETMASK, &old, 0);
 }
 
 // OSD::SetSignal once, but keep the runtime's handlers for everything outside the entries.
@@ -40,6 +47,7 @@ static void glue_set_signals() {
     struct sigaction a = prev_act[sig];
     a.sa_sigaction = glue_signal;
     a.sa_flags |= SA_SIGINFO | SA_NODEFER | SA_ONSTACK;
+    sigemptyset(&a.sa_mask);
     sigaction(sig, &a, 0);
   }
 }
@@ -81,7 +89,7 @@ GLUE_API unsigned int CSharp_Standard_Transient_IsNull(void* p) { return glue_sl
 
 // %extend of the original interface: BRep text of a shape in a string.
 GLUE_API unsigned int CSharp_BRepTools_ReadString__SWIG_0(void* sh, const char* s, void* b, void* pr) {
-  GLUE_TRY
+  GLUE_TRY OCC_CATCH_SIGNALS
     std::istringstream in(s ? s : "");
     BRepTools::Read(glue_val<TopoDS_Shape>(sh), in, glue_val<BRep_Builder>(b),
                     Handle(Message_ProgressIndicator)::DownCast(glue_slot(pr)));
@@ -95,7 +103,7 @@ GLUE_API unsigned int CSharp_BRepTools_ReadString__SWIG_1(void* sh, const char* 
 }
 
 GLUE_API unsigned int CSharp_BRepTools_WriteString__SWIG_0(void* sh, void* str, void* pr) {
-  GLUE_TRY
+  GLUE_TRY OCC_CATCH_SIGNALS
     std::ostringstream out;
     BRepTools::Write(glue_val<TopoDS_Shape>(sh), out, Handle(Message_ProgressIndicator)::DownCast(glue_slot(pr)));
     glue_val<TCollection_AsciiString>(str) = out.str().c_str();

@@ -24,7 +24,8 @@ inline char* glue_str(const TCollection_AsciiString& s) { return glue_str(s.ToCS
 // (else to Mono's, which needs them for NullReferenceException etc.).
 extern thread_local int glue_depth;
 struct GlueScope { GlueScope() { ++glue_depth; } ~GlueScope() { --glue_depth; } };
-#define GLUE_TRY try { GlueScope glue_scope_; OCC_CATCH_SIGNALS
+// OCC_CATCH_SIGNALS follows the argument set-up, so unwinding after a signal still destroys it.
+#define GLUE_TRY try { GlueScope glue_scope_;
 #define GLUE_CATCH } catch (...) { glue_fail(); }
 
 template<class T> constexpr bool glue_is_h = std::is_base_of<Standard_Transient, T>::value;

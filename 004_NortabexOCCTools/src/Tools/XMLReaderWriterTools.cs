@@ -1,19 +1,21 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Xml;
+using BRep;
 using BRepAdaptor;
 using BRepBuilderAPI;
-using Geom;
 using GeomAbs;
 using GeomAdaptor;
 using gp;
+using TopoDS;
 using Nortabex.OCCTools.Collections;
 
 namespace Nortabex.OCCTools.Tools
 {
     /// <summary>
-    /// Text forms for XML attributes: points use the invariant "x,y,z;x,y,z" list of
-    /// gpToolCollection, and a curve is the type label of ExportContourData followed by such a list.
+    /// Text forms for XML: points use the invariant "x,y,z;x,y,z" list of gpToolCollection, and a
+    /// curve is a type label (Line, Arc as in ExportContourData, or BRep) followed by its data.
     /// </summary>
     public class XMLReaderWriterTools
     {
@@ -32,13 +34,11 @@ namespace Nortabex.OCCTools.Tools
 
         /// <summary>
         /// Line: start and end. Arc: start, end, centre and the normal about which it runs
-        /// counter-clockwise. BSpline: the points at its ends, inner knots and span middles.
+        /// counter-clockwise. Any other curve (B-splines) is kept exactly as the BRep text of its edge.
         /// </summary>
         public string GeomAdaptorCurveToString(GeomAdaptor_Curve curve)
         {
-            double first = curve.FirstParameter();
-            double last = curve.LastParameter();
-            List<gp_Pnt> points = new List<gp_Pnt> { curve.Value(first), curve.Value(last) };
+            List<gp_Pnt> points = new List<gp_Pnt> { curve.Value(curve.FirstParameter()), curve.Value(curve.LastParameter()) };
             switch (curve.GetCurveType())
             {
                 case GeomAbs_CurveType.GeomAbs_Line:
@@ -46,40 +46,30 @@ namespace Nortabex.OCCTools.Tools
                 case GeomAbs_CurveType.GeomAbs_Circle:
                     gp_Pnt start = new gp_Pnt();
                     gp_Vec tangent = new gp_Vec();
-                    curve.D1(first, ref start, ref tangent);
+                    curve.D1(curve.FirstParameter(), ref start, ref tangent);
                     gp_Pnt center = curve.Circle().Location();
                     points.Add(center);
                     points.Add(new gp_Pnt(new gp_Vec(center, start).Crossed(tangent).Normalized().XYZ()));
                     return "Arc;" + m_gpTools.PntListToString(points);
-                case GeomAbs_CurveType.GeomAbs_BSplineCurve:
-                    Geom_BSplineCurve spline = curve.BSpline();
-                    List<double> parameters = new List<double> { first };
-                    for (int i = 1; i <= spline.NbKnots(); i++)
-                    {
-                        double knot = spline.Knot(i);
-                        if (knot > first && knot < last) parameters.Add(knot);
-                    }
-                    parameters.Add(last);
-                    points = new List<gp_Pnt>();
-                    for (int i = 0; i < parameters.Count; i++)
-                    {
-                        if (i > 0) points.Add(curve.Value((parameters[i - 1] + parameters[i]) / 2.0));
-                        points.Add(curve.Value(parameters[i]));
-                    }
-                    return "BSpline;" + m_gpTools.PntListToString(points);
                 default:
-                    throw new NotSupportedException(curve.GetCurveType().ToString());
+                    // BRepTools reads and writes BRep text through files only.
+                    string file = Path.GetTempFileName();
+                    try
+                    {
+                        BRepTools.BRepTools.Write(new BRepBuilderAPI_MakeEdge(curve.Curve(), curve.FirstParameter(), curve.LastParameter()).Edge(), file);
+                        return "BRep;" + File.ReadAllText(file);
+                    }
+                    finally
+                    {
+                        File.Delete(file);
+                    }
             }
         }
 
-        /// <summary>
-        /// A B-spline comes back as the spline interpolated through its stored points, so it
-        /// matches the written one only at those points.
-        /// </summary>
         public GeomAdaptor_Curve StringToGemAdaptorCurve(string text)
         {
-            List<gp_Pnt> points = m_gpTools.StringToPntList(text);
             string type = text.Substring(0, text.IndexOf(';'));
+            List<gp_Pnt> points = type == "BRep" ? null : m_gpTools.StringToPntList(text);
             switch (type)
             {
                 case "Line":
@@ -87,8 +77,19 @@ namespace Nortabex.OCCTools.Tools
                 case "Arc":
                     gp_Circ circle = new gp_Circ(new gp_Ax2(points[2], new gp_Dir(points[3].XYZ())), points[2].Distance(points[0]));
                     return new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(circle, points[0], points[1]).Edge()).Curve();
-                case "BSpline":
-                    return new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(new GeomToolCollection().MakeSpline(points, false, false)).Edge()).Curve();
+                case "BRep":
+                    string file = Path.GetTempFileName();
+                    try
+                    {
+                        File.WriteAllText(file, text.Substring(type.Length + 1));
+                        TopoDS_Shape edge = new TopoDS_Shape();
+                        BRepTools.BRepTools.Read(ref edge, file, new BRep_Builder());
+                        return new BRepAdaptor_Curve(TopoDS.TopoDS.ToEdge(edge)).Curve();
+                    }
+                    finally
+                    {
+                        File.Delete(file);
+                    }
                 default:
                     throw new NotSupportedException(type);
             }
