@@ -6,6 +6,10 @@ public class AIS_Shape : AIS_InteractiveObject {
   internal AIS_Shape(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
+  public AIS_Shape(TopoDS.TopoDS_Shape shap) : this(SWIG.OCCwrapCSharpPINVOKE.new_AIS_Shape(TopoDS.TopoDS_Shape.getCPtr(shap)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   protected override void disposeUnused() {
   }
 

@@ -6,6 +6,9 @@ public class Aspect_DisplayConnection : Standard.Standard_Transient {
   internal Aspect_DisplayConnection(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
+  public Aspect_DisplayConnection() : this(SWIG.OCCwrapCSharpPINVOKE.new_Aspect_DisplayConnection__SWIG_0(), true) {
+  }
+
   protected override void disposeUnused() {
   }
 

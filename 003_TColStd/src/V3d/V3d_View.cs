@@ -6,6 +6,23 @@ public class V3d_View : MMgt.MMgt_TShared {
   internal V3d_View(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }
 
+  public void SetWindow(Aspect.Aspect_Window theWindow) {
+    SWIG.OCCwrapCSharpPINVOKE.V3d_View_SetWindow__SWIG_0(swigCPtr, Standard.Standard_Transient.getCPtr(theWindow));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Redraw() {
+    SWIG.OCCwrapCSharpPINVOKE.V3d_View_Redraw__SWIG_0(swigCPtr);
+  }
+
+  public void MustBeResized() {
+    SWIG.OCCwrapCSharpPINVOKE.V3d_View_MustBeResized(swigCPtr);
+  }
+
+  public void FitAll(double theMargin, bool theToUpdate) {
+    SWIG.OCCwrapCSharpPINVOKE.V3d_View_FitAll__SWIG_0(swigCPtr, theMargin, theToUpdate);
+  }
+
   protected override void disposeUnused() {
   }
 

@@ -1,15 +1,24 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
+using AIS;
+using Aspect;
 using Nortabex.Pluggable;
 using Nortabex.PluggableCoreLibrary;
+using OpenGl;
+using TCollection;
+using V3d;
+using Xw;
 
 namespace Nortabex
 {
     /// <summary>
-    /// The main window: the 3D view fills it, and each plug-in is one entry of its menu.
+    /// The main window: the OCC 3D view fills it, and each plug-in is one entry of its menu.
     /// </summary>
     public class MainForm : Form
     {
+        private V3d_View m_V3dView;
+
         public MainForm()
         {
             Text = "EVDARIX";
@@ -19,6 +28,7 @@ namespace Nortabex
             Controls.Add(View);
             Controls.Add(Menu);
             MainMenuStrip = Menu;
+            InitViewer();
             Presenter = new MainViewPresenter(this);
 
             if (ObjectBuilderHostProvider.PluginDirExists)
@@ -40,5 +50,35 @@ namespace Nortabex
         public new MenuStrip Menu { get; }
 
         public MainViewPresenter Presenter { get; }
+
+        public AIS_InteractiveContext Context { get; private set; }
+
+        public V3d_View V3dView
+        {
+            get { return m_V3dView; }
+        }
+
+        /// <summary>
+        /// Graphic driver, viewer with its lights, a view bound to the control's native window (an X window under
+        /// Mono), and the AIS context that the plug-ins draw into.
+        /// </summary>
+        private void InitViewer()
+        {
+            Aspect_DisplayConnection display = new Aspect_DisplayConnection();
+            V3d_Viewer viewer = new V3d_Viewer(new OpenGl_GraphicDriver(display), new TCollection_HExtendedString("Visu3D").ToExtString());
+            viewer.SetDefaultLights();
+            viewer.SetLightOn();
+            m_V3dView = viewer.CreateView();
+            Xw_Window window = new Xw_Window(display, View.Handle);
+            m_V3dView.SetWindow(window);
+            if (!window.IsMapped())
+            {
+                window.Map();
+            }
+
+            Context = new AIS_InteractiveContext(viewer);
+            View.Paint += (s, e) => m_V3dView.Redraw();
+            View.SizeChanged += (s, e) => m_V3dView.MustBeResized();
+        }
     }
 }
