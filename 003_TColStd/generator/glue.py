@@ -125,7 +125,9 @@ class Glue:
         if rt and rk in ('own', 'view', 'ptr'):
             incl.add(rt)
         if kind == 'new':
-            call = 'glue_new<%s>(%s)' % (cls, ca)
+            # OCC's Array1(Item, Low, Up) views a C array at &Item; the proxies mean Low..Up filled with Item.
+            fill = re.match(r'[A-Za-z0-9]+_Array1Of', cls) and len(cargs) == 3
+            call = '%s<%s>(%s)' % ('glue_filled' if fill else 'glue_new', cls, ca)
             rk = 'raw'
         elif kind == 'delete':
             call, rk = 'glue_delete<%s>(a0)' % cls, 'void'

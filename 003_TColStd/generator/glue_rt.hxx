@@ -105,6 +105,12 @@ template<class T, class... A> void* glue_new(A&&... a) {
   else return new T(std::forward<A>(a)...);
 }
 
+template<class T, class I> void* glue_filled(const I& item, int lo, int up) {
+  T* a = new T(lo, up);
+  a->Init(item);
+  return a;
+}
+
 template<class T> void glue_delete(void* p) {
   if constexpr (glue_is_h<T>) delete (GlueSlot*)p;
   else delete (T*)p;
