@@ -57,6 +57,17 @@ public class DxfControl_Reader : XSControl.XSControl_Reader {
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  // ReadFile and TransferRoots are not virtual in XSControl_Reader: own entries reach the reader's versions.
+  public new IFSelect.IFSelect_ReturnStatus ReadFile(string filename) {
+    IFSelect.IFSelect_ReturnStatus ret = (IFSelect.IFSelect_ReturnStatus)OCCwrapCSharpPINVOKE.DxfControl_Reader_ReadFile(swigCPtr, filename);
+    return ret;
+  }
+
+  public new int TransferRoots() {
+    int ret = OCCwrapCSharpPINVOKE.DxfControl_Reader_TransferRoots(swigCPtr);
+    return ret;
+  }
+
   public override int NbRootsForTransfer() {
     int ret = OCCwrapCSharpPINVOKE.DxfControl_Reader_NbRootsForTransfer(swigCPtr);
     return ret;

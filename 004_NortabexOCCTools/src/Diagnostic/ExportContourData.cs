@@ -190,10 +190,9 @@ namespace Nortabex.OCCTools.Diagnostic {
             // A copy is taken because D1 writes into splinePoint by reference. Keeping the same
             // object would make every segment distance zero.
             lastSplinePoint = splinePoint.MakeCopy();
-            // This starts at index 0, while Open CASCADE knot indices are 1-based. Only knots
-            // strictly inside the trimmed parameter range are written, so the end knots are never
-            // listed twice.
-            for (int i = 0; i < nbKnots; i++) {
+            // Knot indices are 1-based. Only knots strictly inside the trimmed parameter range are
+            // written, so the end knots are never listed twice.
+            for (int i = 1; i <= nbKnots; i++) {
                 splineCurve.D1(splineCurve.Knot(i), ref splinePoint, ref splineVec);
                 if (splineCurve.Knot(i) > curve.FirstParameter() &&
                     splineCurve.Knot(i) < curve.LastParameter()) {

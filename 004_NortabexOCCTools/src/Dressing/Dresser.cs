@@ -91,7 +91,7 @@ namespace Nortabex.OCCTools.Dressing
                 {
                     // This compares the end of the previous element with the start of this one, so
                     // the corner between them gets its own direction flag.
-                    m_CCW.Add(m_VectorToTCP[i - 1].AngleWithRef(m_VectorToTCP[i], ZAxis) >= 0);
+                    m_CCW.Add(m_VectorToTCP[2 * i - 1].AngleWithRef(m_VectorToTCP[2 * i], ZAxis) >= 0);
                 }
 
 
@@ -102,10 +102,8 @@ namespace Nortabex.OCCTools.Dressing
                 m_VectorToTCP.Add(new gp.gp_Vec(Point, m_TCP));
                 m_DirectionAngles.Add(Calc.GetAngle(Vector.X(), Vector.Y()));
 
-                // Index i is only correct here for element 0. For later elements, the start and
-                // end of element i are at 2i and 2i+1, so this pairs other entries. The count
-                // still matches, with one flag per adjacent pair of normals.
-                m_CCW.Add(m_VectorToTCP[i].AngleWithRef(m_VectorToTCP[i + 1], ZAxis) >= 0);
+                // The start and end of element i are at 2i and 2i+1.
+                m_CCW.Add(m_VectorToTCP[2 * i].AngleWithRef(m_VectorToTCP[2 * i + 1], ZAxis) >= 0);
             }
         }
 

@@ -219,9 +219,7 @@ namespace Nortabex.OCCTools.Dressing
 				m_ContactVector = m_TCPToCenter.MakeCopy();
 				m_ContactVector.Add(Direction.Normalized().Multiplied(m_Curve.Circle().Radius()));
 
-				// The contact vector's coordinates are used as a point here, so tmpP is the
-				// contact point as seen from the origin.
-				tmpP = new gp_Pnt(m_ContactVector.XYZ());
+				tmpP = m_TCP.Translated(m_ContactVector);
 				
 				tmpVec = new gp_Vec(tmpP, Point);
 				
@@ -343,7 +341,7 @@ namespace Nortabex.OCCTools.Dressing
 			// touches.
 			if(m_gpTools.isBetweenXY(Direction, m_StartNormal, m_EndNormal, m_CCW, m_AngleTolerance, ref m_ContactInTolerance))
 			{
-				gp_Pnt tmpP = new gp_Pnt(m_ContactVector.XYZ());
+				gp_Pnt tmpP = m_TCP.Translated(m_ContactVector);
 				
 				gp_Vec tmpVec = new gp_Vec(tmpP, Point);
 

@@ -443,11 +443,12 @@ namespace Nortabex.OCCTools.Graphic
                 Lines[i] = TopoDS.TopoDS.ToEdge(brp.Shape());
             }
 
+            // The axis gets the same shift as the edges. Mirroring or revolving about the unshifted
+            // axis would misplace the copied half or the solid.
+            m_Axis.Transform(fp);
+
             if (for2D)
             {
-                // The axis gets the same shift as the edges. Mirroring across the unshifted axis
-                // would misplace the copied half.
-                m_Axis.Transform(fp);
                 fp = new gp_Trsf();
                 // Mirroring across the tilted axis makes the second half of the cross-section. The
                 // originals and the mirrored copies together close the 2D wire.

@@ -26,8 +26,10 @@ namespace Nortabex.OCCTools.NCGeneration
             {
                 base.DecimalPlaces = value;
                 // The formatter is rebuilt because it takes the decimal places only at
-                // construction.
+                // construction; the diameter factor is kept (1 while the base constructor runs).
+                var yFactor = _ncFanuc != null ? _ncFanuc.YFactor : 1;
                 _ncFanuc = new NCFanuc(DecimalPlaces);
+                _ncFanuc.YFactor = yFactor;
             }
             get { return base.DecimalPlaces; }
         }
@@ -178,6 +180,7 @@ namespace Nortabex.OCCTools.NCGeneration
             sb.Append(_ncFanuc.M99(lineNumber));
             sb.Append(_ncFanuc.FirstLastRow());
 
+            ErrorOccured = _ncFanuc.Error;
             return sb.ToString();
         }
         private int GetNcLineIndex(int nr)

@@ -193,7 +193,7 @@ namespace Nortabex.OCCTools.NCGeneration
                             // ends this curve.
                             if (i < lines.Count - 1)
                             {
-                                sb.AppendLine();
+                                sb.Append("\r\n");
                             }
                             i++;
                         }
@@ -201,8 +201,8 @@ namespace Nortabex.OCCTools.NCGeneration
                 }
 
                 // Curve types other than line, circle and spline write nothing, but they still
-                // produce an empty line here.
-                sb.AppendLine();
+                // produce an empty line here. The break is "\r\n" like the header rows on any platform.
+                sb.Append("\r\n");
 
                 // Returns null as soon as a circle has no usable direction; the partly built text
                 // is thrown away.
@@ -351,7 +351,6 @@ namespace Nortabex.OCCTools.NCGeneration
                 // Direction 0 marks an undeterminable arc. The line is still returned, but
                 // CreateNCCode then returns null.
                 m_ErrorOccured = true;
-                System.Windows.Forms.MessageBox.Show("An error occured while generating NC-Code.", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
 
             return DoubleToString(endCurvePoint.X()) + "\t" + DoubleToString(endCurvePoint.Y()) + "\t" + DoubleToString(Bulge) + "\t" + DoubleToString(startTangentOfCurve.X()) + "\t" + DoubleToString(startTangentOfCurve.Y());

@@ -309,8 +309,7 @@ namespace Nortabex.OCCTools.NCGeneration
             // coordinates, not offsets.
             if (direction == 1) { circleCode = "G02 "; }
             else if (direction == -1) { circleCode = "G03 "; }
-            else { m_ErrorOccured = true;
-                System.Windows.Forms.MessageBox.Show("An error occured while generating NC-Code.", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); ;}
+            else { m_ErrorOccured = true; }
 
             circleCode = circleCode + "X" + DoubleToString(endPoint.X()) + " Y" + DoubleToString(endPoint.Y()) + " I" + DoubleToString(center.X()) + " J" +  DoubleToString(center.Y());
 

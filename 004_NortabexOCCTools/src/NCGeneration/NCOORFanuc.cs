@@ -82,6 +82,7 @@ namespace Nortabex.OCCTools.NCGeneration
                 // written before the first curve. The first curve therefore maps to 9.
                 curve.NCLineIndex = lineNumber + 8;
                 lineNumber++;
+                ErrorOccured = m_ncFanuc.Error;
                 // ErrorOccured is checked after each curve so generation stops at the first
                 // failing element, and null is returned instead of a partial program.
                 if (ErrorOccured)

@@ -94,6 +94,7 @@ namespace Nortabex.OCCTools.NCGeneration
                 // This maps the N number to an output row: N30 gives row 7, which accounts for the
                 // first-row and header lines before it.
                 curve.NCLineIndex = lineNumber / 10 + 4;
+                ErrorOccured = m_NCHeidenhain.Error;
                 if (ErrorOccured)
                     return null;
             }

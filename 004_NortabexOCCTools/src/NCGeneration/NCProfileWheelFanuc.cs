@@ -36,9 +36,11 @@ namespace Nortabex.OCCTools.NCGeneration
       set
       {
         base.DecimalPlaces = value;
-        // Rebuilding the formatter drops the factor changes made in the constructor, so X and Y
-        // are no longer negated or doubled after this setter runs.
-        _ncFanuc = new NCFanuc(this.DecimalPlaces);
+        // Rebuilding the formatter keeps the axis factors; while the base constructor runs the
+        // field is still null and the constructor sets them afterwards.
+        var ncFanuc = new NCFanuc(this.DecimalPlaces);
+        if (_ncFanuc != null) { ncFanuc.XFactor = _ncFanuc.XFactor; ncFanuc.YFactor = _ncFanuc.YFactor; }
+        _ncFanuc = ncFanuc;
       }
     }
 
@@ -205,6 +207,7 @@ namespace Nortabex.OCCTools.NCGeneration
 
       sb.Append(_ncFanuc.M99(nr));
       sb.Append(_ncFanuc.FirstLastRow());
+      ErrorOccured = _ncFanuc.Error;
       return sb.ToString();
     }
 

@@ -167,6 +167,7 @@ namespace Nortabex.OCCTools.NCGeneration
       }
 
       sb.Append(_ncHeidenhain.LastRow(ProgramName, UnitInch));
+      ErrorOccured = _ncHeidenhain.Error;
       return sb.ToString();
     }
 

@@ -215,6 +215,7 @@ namespace Nortabex.OCCTools.NCGeneration
 
             strB.Append(_ncHeidenhain.LastRow(ProgramName, UnitInch));
 
+            ErrorOccured = _ncHeidenhain.Error;
             return strB.ToString();
         }
 

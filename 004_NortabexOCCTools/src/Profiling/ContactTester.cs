@@ -151,9 +151,7 @@ namespace Nortabex.OCCTools.Profiling
                 // direction, e.g. center offset (0,5), radius 2, direction (1,0) gives (2,5).
                 m_ContactVector = m_TCPToCenter.MakeCopy();
                 m_ContactVector.Add(Direction.Normalized().Multiplied(m_Curve.Circle().Radius()));
-                // The contact point is built from the vector alone, so it is a point in the
-                // TCP-origin frame only when the TCP sits at the origin.
-                gp_Pnt contactPoint = new gp_Pnt(m_ContactVector.XYZ());
+                gp_Pnt contactPoint = m_TCP.Translated(m_ContactVector);
                 gp_Vec vec = new gp_Vec(contactPoint, Point);
                 // The element's location is the grid point shifted back by the contact vector,
                 // that is where the TCP must be for this contact.
@@ -256,7 +254,7 @@ namespace Nortabex.OCCTools.Profiling
             if (m_gpTools.isBetweenXY(Direction, m_StartNormal, m_EndNormal, m_CCW, 
                 m_AngleTolerance, ref m_ContactInTolerance))
             {
-                gp_Pnt contactPoint = new gp_Pnt(m_ContactVector.XYZ());
+                gp_Pnt contactPoint = m_TCP.Translated(m_ContactVector);
                 gp_Vec vec = new gp_Vec(contactPoint, Point);
                 // Location is TCP plus the vector from contact point to grid point.
                 m_Location = new gp_Pnt(new gp_Vec(new gp_Pnt(), m_TCP).Added(vec).XYZ());

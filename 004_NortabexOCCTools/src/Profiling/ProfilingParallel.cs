@@ -123,6 +123,7 @@ namespace Nortabex.OCCTools.Profiling {
 			_toolDirectionPositive = toolDirectionPositive;
 			#endregion
 			GenerateAddingGeometry();
+			MakeBoundingBox();
 			Calculate();
 		}
 		#endregion
@@ -577,9 +578,8 @@ namespace Nortabex.OCCTools.Profiling {
 		}
 		private void RemoveIntersections() {
 			// Only adjacent pieces that do not meet are intersected. When they cross exactly once,
-			// both are cut at the crossing. The loop bound Count - 2 leaves the last pair
-			// unchecked.
-			for (int i = 0; i < TcpTrack.Count - 2; i++) {
+			// both are cut at the crossing.
+			for (int i = 0; i < TcpTrack.Count - 1; i++) {
 				if (TcpTrack[i].Value(TcpTrack[i].LastParameter()).Distance(TcpTrack[i + 1].Value(TcpTrack[i + 1].FirstParameter())) > _gapTolerance) {
 					Nortabex.OCCTools.Tools.Intersection intersection = new Nortabex.OCCTools.Tools.Intersection(TcpTrack[i], TcpTrack[i + 1]);
 					if (intersection.InCurveIntersectionPoints.Count == 1) {

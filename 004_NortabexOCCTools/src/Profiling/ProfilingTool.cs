@@ -69,6 +69,7 @@ namespace Nortabex.OCCTools.Profiling
             this.CuttingGeometry = CuttingGeometry;
             this.AddingGeometry = AddingGeometry;
             this.TCP = TCP;
+            this.Location = TCP.MakeCopy();
             this.m_LeftSide = LeftSide;
 
             InitDresser();

@@ -151,14 +151,15 @@ namespace Nortabex.OCCTools.Profiling
        
         /// <summary>
         /// This constructor skips sorting, tool correction and the start point capture. The start
-        /// points stay at their default values, and m_ToolCorrectedProfileToGrind stays null, which
-        /// intersectionPoints passes on as is.
+        /// points stay at their default values, and without a tool there is no tool-corrected
+        /// profile.
         /// </summary>
         public PurgeProfile(PurgeType Type, List<GeomAdaptor_Curve> Profile, double RawY)
         {
             this.m_PurgeType = Type;
             this.m_ProfileToGrind = Profile;
             this.m_RawProfile = Profile;
+            this.m_ToolCorrectedProfileToGrind = new List<GeomAdaptor_Curve>();
             m_RawY = RawY;
             calculateTrack();
         }

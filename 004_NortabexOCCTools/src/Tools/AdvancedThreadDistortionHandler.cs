@@ -119,17 +119,6 @@ namespace Nortabex.OCCTools.Tools
                         distortion.WheelRotationPoints[i].Y - distortion.WheelRadius[i] * Math.Cos(Trigonometry.ConvertToRadians(20)), 0.0));
             }
 
-            // writing comparision file for iso-prfifle
-            using (StreamWriter swr = new StreamWriter("c:/distored.txt"))
-            {
-                foreach (var point in distortedPoints)
-                {
-                    // Twelve decimals are written so that micrometre steps survive the text round
-                    // trip.
-                    swr.WriteLine(point.X().ToString("f12") + "\t" + point.Y().ToString("f12"));
-                }
-            }
-
             // The comparator is built here and never used afterwards.
             AdvancedThreadGrinding comparator = new AdvancedThreadGrinding(distortion.WheelRotationPoints, distortion.WheelRadius, Trigonometry.ConvertToRadians(20), distortedProfile.Select(point=>point.X).ToList(), 3, CoreDiameter, Pitch);
 

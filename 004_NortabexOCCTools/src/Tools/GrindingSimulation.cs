@@ -444,13 +444,13 @@ namespace Nortabex.OCCTools.Tools
 			{
 				if(m_ExternalGrinding)
 				{
-					// The verified contour runs counter-clockwise for external grinding and
-					// clockwise for internal grinding.
-					m_RearrangedNominalContour = tcGNCG.SetDirection(vfyNCG.VerifiedRearrangedContour, new gp_Pnt(0, 0, 0), Direction.CCW);
+					// Oriented as the verifiers do before their positive wheel offset: CW for
+					// external, CCW for internal grinding.
+					m_RearrangedNominalContour = tcGNCG.SetDirection(vfyNCG.VerifiedRearrangedContour, new gp_Pnt(0, 0, 0), Direction.CW);
 				}
 				else
 				{
-					m_RearrangedNominalContour = tcGNCG.SetDirection(vfyNCG.VerifiedRearrangedContour, new gp_Pnt(0, 0, 0), Direction.CW);
+					m_RearrangedNominalContour = tcGNCG.SetDirection(vfyNCG.VerifiedRearrangedContour, new gp_Pnt(0, 0, 0), Direction.CCW);
 				}
 				return true;
 			}

@@ -538,10 +538,9 @@ namespace Nortabex.OCCTools.Tools
             for (int i = 0; i <= m_N - 2; i++)
             {
                 // create matrix
-                if (m_N > 2)
+                // Row 0 has no left neighbour: its alpha[1] term is on the right-hand side.
+                if (t > 2)
                 {
-                    // A.Set(i, i, t-3, t-3, ...) writes one cell, (row i, column t-3), from a 1x1
-                    // matrix. For row 0 this gives column -1, outside the lower bound 0.
                     math_Matrix Ma = new math_Matrix(0, 0, 0, 0, p / m_Length[t - 1]);
                     A.Set(i, i, t - 3, t - 3, Ma);
                 }

@@ -63,6 +63,8 @@ namespace Nortabex.OCCTools.Tools
             RawProfile = new List<Point2D>(splitter.Points.Select(point => new Point2D(point.X(), point.Y())));
             NumericalProfileGrinding grinder = new NumericalProfileGrinding(RawProfile, normals, 2, tcpTrack, tool, _tcp);
             GrindedProfile= grinder.GrindedProfile; 
+            WorkpieceX = GrindedProfile.Select(point => point.X).ToList();
+            WorkpieceY = GrindedProfile.Select(point => point.Y).ToList();
 
         }
 

@@ -136,15 +136,16 @@ namespace Nortabex.OCCTools.Tools
         }
         private void DoRounding()
         {
-            // The two curves are sorted as a closed contour so that the end of the first meets the
-            // start of the second before the transition test.
+            // The two curves are sorted as an outer contour so that the end of the first meets the
+            // start of the second before the transition test, and a pair that does not close back
+            // reports a gap.
             m_TmpContour = new List<GeomAdaptor.GeomAdaptor_Curve>();
             m_TmpContour.Add(m_Curve1);
             m_TmpContour.Add(m_Curve2);
 
             Collections.GeomAdaptorToolCollection gtc = new Nortabex.OCCTools.Collections.GeomAdaptorToolCollection();
 
-            SortContour sC = new SortContour(m_TmpContour, TypeOfContour.Closed);
+            SortContour sC = new SortContour(m_TmpContour, TypeOfContour.Outer);
             m_TmpContour = sC.SortedContour;
 
             double sign = 0.0;
@@ -326,7 +327,6 @@ namespace Nortabex.OCCTools.Tools
                 else
                 {
                     arc = new GeomAdaptor.GeomAdaptor_Curve(circ, angle1, angle1 + totalAngle);
-                    arc = m_ToolColl.ChangeDirection(arc);
                 }
 
                 // The result always has three entries, and the first or third may be null when

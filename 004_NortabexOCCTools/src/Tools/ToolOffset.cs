@@ -192,7 +192,7 @@ namespace Nortabex.OCCTools.Tools
 
       //Ist der Rohkontur geschlossen und ist der kennterlinien-winkel wrischen der ersten und letzten Komponente gering, so ist der Kontur tangential verbunden.
       //In diesem Fall wird ein limacon an den Punkt gesetzt, dieser wird wie ein Rohkontur gesehen und der Endpunkt der letzten Offset-Curve wird angepasst
-      if (_typeOfContour == TypeOfContour.Open && _rawContour[0].GetCurveType() == GeomAbs_CurveType.GeomAbs_Line && _rawContour[lastRawIndex].GetCurveType() == GeomAbs_CurveType.GeomAbs_Line &&
+      if (_typeOfContour == TypeOfContour.Closed && _rawContour[0].GetCurveType() == GeomAbs_CurveType.GeomAbs_Line && _rawContour[lastRawIndex].GetCurveType() == GeomAbs_CurveType.GeomAbs_Line &&
           (_geomAdaptorToolCollection.GetCornerAngle(_rawContour[lastRawIndex], _rawContour[0]) <= _settings.BoundaryAngleInnerCorner))
       {
         closedContour = true;
@@ -287,7 +287,7 @@ namespace Nortabex.OCCTools.Tools
 
       // The closing corner from the last element back to the first is only built when the contour
       // was not already joined tangentially at that point.
-      if (_typeOfContour == TypeOfContour.Open && !closedContour)
+      if (_typeOfContour == TypeOfContour.Closed && !closedContour)
       {
         additionalCurve = GetOffsetCurvesForCorner(_rawContour[_rawContour.Count - 1], _rawContour[0]);
         if (additionalCurve != null)

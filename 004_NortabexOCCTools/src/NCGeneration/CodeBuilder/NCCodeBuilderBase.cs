@@ -17,6 +17,11 @@ namespace Nortabex.OCCTools.NCGeneration.CodeBuilder
 
         protected bool m_Error;
 
+        /// <summary>
+        /// True once a block could not be written completely (an arc without a direction).
+        /// </summary>
+        public bool Error { get { return m_Error; } }
+
         public double XFactor { get; set; }
         public double YFactor { get; set; }
         public string FormatLineFeed { get; set; }
