@@ -393,6 +393,10 @@ namespace OCCTools.Tests
             Assert.Equal(2, curves.Count);
             Assert.Equal(10, Gatc.GetElementLength(curves[0]), 6);
             Assert.Equal(5 * Math.PI, Gatc.GetElementLength(curves[1]), 6);
+            At(0, 0, Start(curves[0]));
+            At(10, 0, End(curves[0]));
+            At(10, 0, Start(curves[1]));
+            At(10, 10, End(curves[1]));
         }
 
         [Fact]
