@@ -15,6 +15,10 @@ public class V3d_View : MMgt.MMgt_TShared {
     SWIG.OCCwrapCSharpPINVOKE.V3d_View_Redraw__SWIG_0(swigCPtr);
   }
 
+  public void Remove() {
+    SWIG.OCCwrapCSharpPINVOKE.V3d_View_Remove(swigCPtr);
+  }
+
   public void MustBeResized() {
     SWIG.OCCwrapCSharpPINVOKE.V3d_View_MustBeResized(swigCPtr);
   }

@@ -79,6 +79,8 @@ namespace Nortabex
             Context = new AIS_InteractiveContext(viewer);
             View.Paint += (s, e) => m_V3dView.Redraw();
             View.SizeChanged += (s, e) => m_V3dView.MustBeResized();
+            // The view lets go of the native window while it still exists.
+            View.HandleDestroyed += (s, e) => m_V3dView.Remove();
         }
     }
 }
