@@ -42,7 +42,7 @@ static class Program
         Console.WriteLine("Line y=2 meets the right arc at: {0}", string.Join(" ", cut.InCurveIntersectionPoints.ConvertAll(P)));
 
         var curvature = new ContourCurvature(sorted.SortedContour, false);
-        Console.WriteLine("Smallest radius: {0:0.####}", curvature.MinNegRadius);
+        Console.WriteLine("Smallest radius: {0:0.####}", double.IsNaN(curvature.MinNegRadius) ? curvature.MinPosRadius : curvature.MinNegRadius);
 
         var scaled = new Scaling(sorted.SortedContour, 2);
         double scaledLength = 0;
