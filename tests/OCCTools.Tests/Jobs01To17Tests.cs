@@ -153,6 +153,15 @@ namespace OCCTools.Tests
             Assert.Equal(Math.PI / 2, contact.Parameter2[0], 6);
             Assert.True(new Contact().GetContact(Arc(0, 0, 5, 0, 180), Arc(0, 8, 3, 180, 360)));
             Assert.False(new Contact().GetContact(Line(-10, 6, 10, 6), Arc(0, 0, 5, 0, 180)));
+            // On an arc across 0 degrees the contact parameter is shifted by a whole turn into its range.
+            var across = new Contact();
+            Assert.True(across.GetContact(Arc(0, 0, 5, -90, 90), Arc(8, 0, 3, 90, 270)));
+            Assert.Equal(2 * Math.PI, across.Parameter1[0], 6);
+            Assert.Equal(Math.PI, across.Parameter2[0], 6);
+            Assert.True(across.GetContact(Line(5, -10, 5, 10), Arc(0, 0, 5, -90, 90)));
+            Assert.Equal(2 * Math.PI, across.Parameter2[0], 6);
+            Assert.True(across.GetContact(Line(5, 0, 10, 0), Arc(0, 0, 5, -90, 90)));
+            Assert.Equal(2 * Math.PI, across.Parameter2[0], 6);
         }
 
         [Fact]

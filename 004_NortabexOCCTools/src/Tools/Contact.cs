@@ -183,6 +183,8 @@ namespace Nortabex.OCCTools.Tools
                 if (projectedPointCurve2.LowerDistance() < m_Tolerance)
                 {
                     double parameter = projectedPointCurve2.LowerDistanceParameter();
+                    // Circle parameters come back in [0, 2*pi); whole turns shift them into the arc's range.
+                    while (curve.GetCurveType() == GeomAbs.GeomAbs_CurveType.GeomAbs_Circle && parameter < curve.FirstParameter()) parameter += 2 * Math.PI;
                     if (parameter > curve.FirstParameter() + m_Tolerance && parameter < curve.LastParameter() - m_Tolerance)
                     {
                         projectedPointCurve2.Dispose();
@@ -213,6 +215,7 @@ namespace Nortabex.OCCTools.Tools
                     if (projectedPoint.LowerDistance() < m_Tolerance)
                     {
                         double tempParameterArc = projectedPoint.LowerDistanceParameter();
+                        while (tempParameterArc < arc.FirstParameter()) tempParameterArc += 2 * Math.PI;
                         if (tempParameterArc > arc.FirstParameter() + m_Tolerance && tempParameterArc < arc.LastParameter() - m_Tolerance)
                         {
                             parameterArc = tempParameterArc;
@@ -243,12 +246,14 @@ namespace Nortabex.OCCTools.Tools
                     // the other circle finds it.
                     GeomAPI_ProjectPointOnCurve projectedPoint = new GeomAPI_ProjectPointOnCurve(arc2.Circle().Location(), arc1.Curve());
                     double tempParameterArc = projectedPoint.LowerDistanceParameter();
+                    while (tempParameterArc < arc1.FirstParameter()) tempParameterArc += 2 * Math.PI;
                     if (tempParameterArc > arc1.FirstParameter() + m_Tolerance && tempParameterArc < arc1.LastParameter() - m_Tolerance)
                     {
                         parameterArc1 = tempParameterArc;
 
                         projectedPoint = new GeomAPI_ProjectPointOnCurve(arc1.Circle().Location(), arc2.Curve());
                         tempParameterArc = projectedPoint.LowerDistanceParameter();
+                        while (tempParameterArc < arc2.FirstParameter()) tempParameterArc += 2 * Math.PI;
                         if (tempParameterArc > arc2.FirstParameter() + m_Tolerance && tempParameterArc < arc2.LastParameter() - m_Tolerance)
                         {
                             parameterArc2 = tempParameterArc;
