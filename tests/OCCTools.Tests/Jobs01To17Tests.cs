@@ -321,6 +321,9 @@ namespace OCCTools.Tests
             Assert.Equal(2, spline.InCurveIntersectionPoints.Count);
             Assert.All(spline.InCurveIntersectionPoints, p => Assert.Equal(2, p.Y(), 6));
             Assert.Equal(2, new BentleyOttmanPolylineIntersection(Points(0, 0, 10, 10, 20, 0), Points(0, 5, 20, 5)).Intersections.Count);
+            // A reversed arc (-240..60 degrees on a clockwise circle) still meets the line x=0 at the top.
+            var reversed = new Intersection(Line(0, -30, 0, 30), Gatc.ChangeDirection(Arc(0, 0, 20, -60, 240)));
+            At(0, 20, Assert.Single(reversed.InCurveIntersectionPoints));
         }
 
         [Fact]

@@ -294,20 +294,29 @@ namespace Nortabex.OCCTools.Tools
 			double actualTolerance1 = m_Curve1.GetCurveType() == GeomAbs_CurveType.GeomAbs_Line ? m_Tolerance : m_AngularTolerance;
 			double actualTolerance2 = m_Curve2.GetCurveType() == GeomAbs_CurveType.GeomAbs_Line ? m_Tolerance : m_AngularTolerance;
 
-			// Circle parameters come back in a canonical period, so they are shifted up by whole
-			// turns until they reach the trimmed range; e.g. first = 5, p = 0.1 gives 6.383.
+			// Circle parameters come back in a canonical period, so they are shifted by whole turns
+			// into the turn that starts at the trimmed range's first parameter; e.g. first = 5,
+			// p = 0.1 gives 6.383, and a reversed arc with first = -4.19 takes p = 4.71 as -1.57.
 			if (m_Curve1.GetCurveType() == GeomAbs_CurveType.GeomAbs_Circle)
 			{
 				while (firstParameter1 - actualTolerance1 > parameter1)
 				{
 					parameter1 += 2 * Math.PI;
 				}
+				while (parameter1 - 2 * Math.PI > firstParameter1 - actualTolerance1)
+				{
+					parameter1 -= 2 * Math.PI;
+				}
 			}
 			if (m_Curve2.GetCurveType() == GeomAbs_CurveType.GeomAbs_Circle)
 			{
-				while (firstParameter2 - actualTolerance1 > parameter2)
+				while (firstParameter2 - actualTolerance2 > parameter2)
 				{
 					parameter2 += 2 * Math.PI;
+				}
+				while (parameter2 - 2 * Math.PI > firstParameter2 - actualTolerance2)
+				{
+					parameter2 -= 2 * Math.PI;
 				}
 			}
 
