@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 
 namespace Nortabex
@@ -9,8 +8,6 @@ namespace Nortabex
         [STAThread]
         private static void Main()
         {
-            // The plug-in host looks for Plugins/ under the current directory.
-            Environment.CurrentDirectory = Path.GetDirectoryName(typeof(Program).Assembly.Location);
             Application.EnableVisualStyles();
             Application.Run(new MainForm());
         }
