@@ -34,7 +34,7 @@ namespace Nortabex.Tests
         }
 
         [Fact]
-        public void ShapesAddedThroughThePresenterAreDisplayedInThePluginsContext()
+        public void ShapesAddedThroughThePresenterAndByMakeLineAreDisplayed()
         {
             Environment.CurrentDirectory = PluginHostTests.PluginFolder();
             ObjectBuilderHostProvider.Reload();
@@ -50,11 +50,9 @@ namespace Nortabex.Tests
                 presenter.SetupDrawingList();
                 Assert.Equal(1, Displayed(form.Context));
 
-                // MakeLine keeps the presenter the window handed it: the same context object.
-                object plugin = typeof(ObjectBuilderHost).GetField("m_ObjectBuilder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .GetValue(ObjectBuilderHostProvider.ObjectBuilders[0]);
-                object handed = plugin.GetType().GetField("m_Presenter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(plugin);
-                Assert.Same(form.Context, ((Pluggable.Interfaces.IMainViewPresenter)handed).GetCurrentAISContext());
+                // Choosing "Line": MakeLine, loaded from Plugins/ and handed this window's presenter, draws one more object.
+                form.Menu.Items[0].PerformClick();
+                Assert.Equal(2, Displayed(form.Context));
             }
         }
     }

@@ -1,3 +1,6 @@
+extern alias OCC;
+using OCC::BRepBuilderAPI;
+using OCC::gp;
 using Nortabex.Pluggable.Interfaces;
 using Nortabex.Pluggable.Attributes;
 using System.Drawing;
@@ -19,10 +22,12 @@ namespace Nortabex.Pluggable.ObjectBuilder
         private IMainViewPresenter m_Presenter;
 
         /// <summary>
-        /// Does nothing yet, so choosing the line tool has no effect.
+        /// Builds a line and hands it to the presenter, which draws it.
         /// </summary>
         public void Execute()
         {
+            m_Presenter.AddShapeToDrawing(new BRepBuilderAPI_MakeEdge(new gp_Pnt(0, 0, 0), new gp_Pnt(100, 50, 0)).Edge());
+            m_Presenter.DrawAll();
         }
 
         public Image GetImage()
@@ -54,7 +59,7 @@ namespace Nortabex.Pluggable.ObjectBuilder
 
         public void SetPresenter(IMainViewPresenter presenter)
         {
-            // Stored for later drawing calls; nothing reads it yet.
+            // Stored for the drawing calls of Execute.
             m_Presenter = presenter;
         }
 
