@@ -65,26 +65,22 @@ namespace Nortabex.OCCTools.Collections
         { 
         }
 
-        /// <summary>
-        /// Sets only the inherited drawing plane; the angle and intersection methods read the plane
-        /// of m_Settings.
-        /// </summary>
         public GeomAdaptorToolCollection(Settings.DrawingPlaneOrientation DrawingPlane)
             : this()
         {
-            this.m_DrawingPlane = DrawingPlane;
+            this.m_DrawingPlane = this.m_Settings.DrawingPlane = DrawingPlane;
         }
         
         /// <summary>
-        /// Does not chain to the other constructors; tolerances go into m_Settings, the drawing
-        /// plane into the inherited field.
+        /// Does not chain to the other constructors; tolerances and drawing plane go into
+        /// m_Settings, the drawing plane also into the inherited field.
         /// </summary>
         public GeomAdaptorToolCollection(double Tolerance, double ToleranceRadian,
             Settings.DrawingPlaneOrientation DrawingPlane)
         {
             this.m_Settings.Tolerance = Tolerance;
             this.m_Settings.ToleranceRadian = ToleranceRadian;
-            this.m_DrawingPlane = DrawingPlane;
+            this.m_DrawingPlane = this.m_Settings.DrawingPlane = DrawingPlane;
         }
         #endregion
         #region Properties
@@ -265,9 +261,7 @@ namespace Nortabex.OCCTools.Collections
                     if (occurrence != 1)
                     {
                         closed = false;
-                        // The reported failure point is always the first point of the whole run,
-                        // even when the unmatched point was a later member of the run.
-                        failurePoints.Add((gp_Pnt)slaveDatas[0]);
+                        failurePoints.Add(listOfSameSlaveDatas[0]);
                     }
                     listOfSameSlaveDatas.RemoveAt(0);
                 }
@@ -1442,10 +1436,8 @@ namespace Nortabex.OCCTools.Collections
             gp_Pnt pnt = new gp_Pnt();
             gp_Vec vec = new gp_Vec();
             Adaptor3d_Curve GA = Spline;
-            // The given angle is passed to GCPnts_UniformDeflection as a chordal deflection, not
-            // as an angle.
-            GCPnts_UniformDeflection TriPoints = new GCPnts_UniformDeflection(ref GA,
-                MaximalAngleVariation, Spline.FirstParameter(), Spline.LastParameter());
+            GCPnts_TangentialDeflection TriPoints = new GCPnts_TangentialDeflection(GA,
+                Spline.FirstParameter(), Spline.LastParameter(), MaximalAngleVariation, 1);
             for (int i = 1; i <= TriPoints.NbPoints(); i++)
             {
                 Spline.D1(TriPoints.Parameter(i), ref pnt, ref vec);
@@ -1647,13 +1639,13 @@ namespace Nortabex.OCCTools.Collections
                     {
                         add++;
                     }
-                    if (add > 1)
+                    if (add > 0)
                     {
                         double increment = TriPoints.Parameter(i)
                             - TriPoints.Parameter(i - 1);
-                        for (int j = 1; j < add; j++)
+                        for (int j = 1; j <= add; j++)
                         {
-                            paras.Add(TriPoints.Parameter(i - 1) + increment / add * j);
+                            paras.Add(TriPoints.Parameter(i - 1) + increment / (add + 1) * j);
                         }
                     }
                     paras.Add(TriPoints.Parameter(i));
@@ -1670,13 +1662,13 @@ namespace Nortabex.OCCTools.Collections
                     {
                         add++;
                     }
-                    if (add > 1)
+                    if (add > 0)
                     {
                         double increment = TriPointsUniDevation.Parameter(i) -
                             TriPointsUniDevation.Parameter(i - 1);
-                        for (int j = 1; j < add; j++)
+                        for (int j = 1; j <= add; j++)
                         {
-                            paras.Add(TriPointsUniDevation.Parameter(i - 1) + increment / add * j);
+                            paras.Add(TriPointsUniDevation.Parameter(i - 1) + increment / (add + 1) * j);
                         }
                     }
                     paras.Add(TriPointsUniDevation.Parameter(i));
@@ -2154,10 +2146,13 @@ namespace Nortabex.OCCTools.Collections
                         {
                             for (int j = 1; j <= pp.NbPoints(); j++)
                             {
+                                // Circle parameters come back in [0, 2*pi); whole turns shift them into the arc's range.
+                                double parameter = pp.Parameter(j);
+                                while (parameter < curve.FirstParameter()) parameter += 2 * Math.PI;
                                 // Uses the inherited m_Tolerance for the projection distance.
                                 if (pp.Distance(j) < m_Tolerance &&
-                                    pp.Parameter(j) >= curve.FirstParameter() &&
-                                    pp.Parameter(j) <= curve.LastParameter())
+                                    parameter >= curve.FirstParameter() &&
+                                    parameter <= curve.LastParameter())
                                 {
                                     if (MaxPoint.Y() < maxCurveParameter.Y())
                                     {
@@ -2176,9 +2171,11 @@ namespace Nortabex.OCCTools.Collections
                         {
                             for (int j = 1; j <= pp.NbPoints(); j++)
                             {
+                                double parameter = pp.Parameter(j);
+                                while (parameter < curve.FirstParameter()) parameter += 2 * Math.PI;
                                 if (pp.Distance(j) < m_Tolerance &&
-                                    pp.Parameter(j) >= curve.FirstParameter() &&
-                                    pp.Parameter(j) <= curve.LastParameter())
+                                    parameter >= curve.FirstParameter() &&
+                                    parameter <= curve.LastParameter())
                                 {
                                     if (MinPoint.Y() > minCurveParameter.Y())
                                     {
@@ -2276,9 +2273,11 @@ namespace Nortabex.OCCTools.Collections
                         {
                             for (int j = 1; j <= pp.NbPoints(); j++)
                             {
+                                double parameter = pp.Parameter(j);
+                                while (parameter < curve.FirstParameter()) parameter += 2 * Math.PI;
                                 if (pp.Distance(j) < m_Tolerance &&
-                                    pp.Parameter(j) >= curve.FirstParameter() &&
-                                    pp.Parameter(j) <= curve.LastParameter())
+                                    parameter >= curve.FirstParameter() &&
+                                    parameter <= curve.LastParameter())
                                 {
                                     if (MaxPoint.X() < maxCurveParameter.X())
                                     {
@@ -2297,9 +2296,11 @@ namespace Nortabex.OCCTools.Collections
                         {
                             for (int j = 1; j <= pp.NbPoints(); j++)
                             {
+                                double parameter = pp.Parameter(j);
+                                while (parameter < curve.FirstParameter()) parameter += 2 * Math.PI;
                                 if (pp.Distance(j) < m_Tolerance &&
-                                    pp.Parameter(j) >= curve.FirstParameter() &&
-                                    pp.Parameter(j) <= curve.LastParameter())
+                                    parameter >= curve.FirstParameter() &&
+                                    parameter <= curve.LastParameter())
                                 {
                                     if (MinPoint.X() > minCurveParameter.X())
                                     {
@@ -2312,10 +2313,9 @@ namespace Nortabex.OCCTools.Collections
                     }
                     break;
                 case GeomAbs_CurveType.GeomAbs_BSplineCurve:
-                    // Same approach as for Y, with a line at X = ±1000; a line along X is parallel
-                    // to that direction, so its extrema with a spline are not the X extremes.
+                    // Same approach as for Y, with a line along Y at X = ±1000.
                     double inf = 1000;
-                    gp_Lin BLineMax = new gp_Lin(new gp_Pnt(inf, 0, 0), new gp_Dir(1, 0, 0));
+                    gp_Lin BLineMax = new gp_Lin(new gp_Pnt(inf, 0, 0), new gp_Dir(0, 1, 0));
                     GeomAPI_ExtremaCurveCurve EaBMax = new GeomAPI_ExtremaCurveCurve(curve.Curve(), new Geom_Line(BLineMax));
 
                     double Me = 0;
@@ -2330,7 +2330,7 @@ namespace Nortabex.OCCTools.Collections
                             MaxPoint = curve.Value(Me);
                     }
 
-                    gp_Lin BLineMin = new gp_Lin(new gp_Pnt(-inf, 0, 0), new gp_Dir(1, 0, 0));
+                    gp_Lin BLineMin = new gp_Lin(new gp_Pnt(-inf, 0, 0), new gp_Dir(0, 1, 0));
                     EaBMax = new GeomAPI_ExtremaCurveCurve(curve.Curve(), new Geom_Line(BLineMin));
                     for (int Nd = 1; Nd <= EaBMax.NbExtrema(); Nd++)
                     {
@@ -2723,9 +2723,9 @@ namespace Nortabex.OCCTools.Collections
             }
             else
             {
-                // Without a crossing at xMax the range stops two before the last index.
+                // Without a crossing at xMax the curves after the xMin curve are taken up to the last.
                 lastMaxIndex = Curves.Count - 1;
-                ret.AddRange(Curves.GetRange(lastMinIndex, lastMaxIndex - lastMinIndex - 1));
+                ret.AddRange(Curves.GetRange(lastMinIndex + 1, lastMaxIndex - lastMinIndex));
             }
             return ret;
         }

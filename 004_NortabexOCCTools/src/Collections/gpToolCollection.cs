@@ -284,9 +284,7 @@ namespace Nortabex.OCCTools.Collections {
 
         public List<gp_Pnt> RemoveEqualPoints(List<gp_Pnt> points) { 
             for (int i = 0; i < points.Count - 1; ++i) { 
-                // The i < Count - 2 guard means the final point is never removed, so a
-                // near-duplicate pair at the end survives.
-                while (i < points.Count - 2 && points[i].Distance(points[i + 1]) < 0.00000001) { 
+                while (i < points.Count - 1 && points[i].Distance(points[i + 1]) < 0.00000001) { 
                     points.RemoveAt(i + 1);
                 }
             }

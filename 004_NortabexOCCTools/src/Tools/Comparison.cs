@@ -45,7 +45,7 @@ namespace Nortabex.OCCTools.Tools
             m_ActualGeometry = new List<GeomAdaptor.GeomAdaptor_Curve>();
             m_ActualGeometry.Add(ActualGeometry);
             m_MinimumNumberOfPoints = MinimumNumberOfPoints;
-            m_Settings.DrawingPlane = DrawingPlane;
+            m_Converter.Settings.DrawingPlane = m_Settings.DrawingPlane = DrawingPlane;
             m_GeomAdaptorTools = new GeomAdaptorToolCollection(DrawingPlane);
 
             // Both contours are chained into closed, sorted order and turned counterclockwise
@@ -67,7 +67,7 @@ namespace Nortabex.OCCTools.Tools
             m_NominalGeometry = new List<GeomAdaptor.GeomAdaptor_Curve>(NominalGeometry);
             m_ActualGeometry = new List<GeomAdaptor.GeomAdaptor_Curve>(ActualGeometry);
             m_MinimumNumberOfPoints = MinimumNumberOfPoints;
-            m_Settings.DrawingPlane = DrawingPlane;
+            m_Converter.Settings.DrawingPlane = m_Settings.DrawingPlane = DrawingPlane;
             m_GeomAdaptorTools = new GeomAdaptorToolCollection(DrawingPlane);
 
             m_ActualGeometry = new SortContour(m_ActualGeometry, TypeOfContour.Closed).SortedContour;

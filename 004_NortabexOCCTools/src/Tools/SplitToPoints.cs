@@ -557,7 +557,7 @@ namespace Nortabex.OCCTools.Tools
                     curve.LastParameter());
             gp.gp_Pnt currentPoint = new gp.gp_Pnt();
             gp.gp_Vec currentVec = new gp.gp_Vec();
-            for (int i = 1; i < qa.NbPoints(); i++)
+            for (int i = 1; i <= qa.NbPoints(); i++)
             {
                 curve.D1(qa.Parameter(i), ref currentPoint, ref currentVec);
                 points.Add(currentPoint.MakeCopy());
