@@ -307,7 +307,7 @@ namespace OCCTools.Tests
     public class NCProgramTests
     {
         static readonly string[] FanucTable = { "$NAME=P", "$MODE=OD", "$UNIT=METR", "$WHEEL=200.0000", "$SPEED=100.0", "$FILE=0", "$DIST=RPM", "/x\t\ty\t\tb\t\teNx\t\teNy\t\tcomment",
-            "-13.229\t-15.000\t0.000\t0.000\t-1.000\t/Startpunkt", "13.229\t-15.000\t0.000\t0.000\t-1.000", "-13.229\t-15.000\t25.000\t0.000\t1.000" };
+            "-13.229\t-15.000\t0.000\t0.000\t-1.000\t/Startpunkt", "13.229\t-15.000\t0.000\t0.000\t-1.000", "-13.229\t-15.000\t35.000\t0.000\t1.000" };
 
         [Fact]
         public void LegacyGeneratorsWriteTheCamAsBulgeTableAndAsG176Contour()

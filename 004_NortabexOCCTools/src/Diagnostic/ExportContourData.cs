@@ -167,7 +167,7 @@ namespace Nortabex.OCCTools.Diagnostic {
             returnStr += ";Radius;" + radius.ToString("F8") +
                 ";Start Angle;" + (startAngle / Math.PI * 180).ToString("F8") +
                 ";End Angle;" + (endAngle / Math.PI * 180).ToString("F8") +
-                ";;Length;" + radius * (endAngle - startAngle) + "\r\n";
+                ";;Length;" + radius * (curve.LastParameter() - curve.FirstParameter()) + "\r\n";
             return returnStr;
         }
         private string getBSplineDataString(GeomAdaptor_Curve curve, int number) {

@@ -57,9 +57,9 @@ namespace Nortabex.OCCTools.NCGeneration
             double lastParameter = curve.LastParameter();
             double deltaRadI = lastParameter - firstParameter;
             if (deltaRadI < 0) deltaRadI += 2 * Math.PI; //if negative rt to positive sense
-            // For a sweep above 180° the sagitta formula gives the short side, so R is added as
-            // the correction used here.
-            if (deltaRadI > Math.PI) h2 += R; //if >180 then need to make correction for abrupt jump at 180 deg
+            // For a sweep above 180° the sagitta formula gives the short side, so the height is
+            // 2R minus it.
+            if (deltaRadI > Math.PI) h2 = 2 * R - h2; //if >180 then need to make correction for abrupt jump at 180 deg
 
             gp_Pnt pCenter = new gp_Pnt();
             gp_Vec vXY = new gp_Vec();

@@ -329,9 +329,8 @@ namespace Nortabex.OCCTools.NCGeneration
             if (arcAngle > Math.PI)
             {
                 // For an arc over 180° the height is r plus the distance from the center to the
-                // chord, which is r + (r - minor sagitta). This sum gives exactly that. Example:
-                // r=10, c=12 gives 2+10=12 → 18. Note this adds r, not 2r - sagitta.
-                Bulge += Radius;
+                // chord, which is r + (r - minor sagitta). Example: r=10, c=12 gives 20-2=18.
+                Bulge = 2 * Radius - Bulge;
             }
 
             gp_Pnt startCircleCenter = new gp_Pnt();

@@ -894,8 +894,8 @@ namespace Nortabex.OCCTools.Profiling
             int startIndex = points.IndexOf(start);
             int endIndex = points.IndexOf(end);
 
-            IntersectionPoint before = new IntersectionPoint();
-            IntersectionPoint after = new IntersectionPoint();
+            IntersectionPoint before = start;
+            IntersectionPoint after = end;
             
             //start as profile point
             if (start.Type == TypeOfProfile.Profile && startIndex > 0)

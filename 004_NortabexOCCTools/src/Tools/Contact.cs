@@ -242,16 +242,18 @@ namespace Nortabex.OCCTools.Tools
                 if (Math.Abs(locDistance - (arc1.Circle().Radius() + arc2.Circle().Radius())) < m_Tolerance || 
                     Math.Abs(locDistance - (Math.Max(arc1.Circle().Radius(),arc2.Circle().Radius()) - Math.Min(arc1.Circle().Radius(),arc2.Circle().Radius()))) < m_Tolerance)
                 {
-                    // The tangent point lies on the line of centres, so projecting one centre onto
-                    // the other circle finds it.
-                    GeomAPI_ProjectPointOnCurve projectedPoint = new GeomAPI_ProjectPointOnCurve(arc2.Circle().Location(), arc1.Curve());
+                    // The tangent point lies on the line of centres, so projecting the smaller
+                    // circle's centre onto the larger circle finds it, from outside and inside.
+                    bool firstSmaller = arc1.Circle().Radius() < arc2.Circle().Radius();
+                    gp.gp_Pnt tangentPoint = new GeomAPI_ProjectPointOnCurve((firstSmaller ? arc1 : arc2).Circle().Location(), (firstSmaller ? arc2 : arc1).Curve()).NearestPoint();
+                    GeomAPI_ProjectPointOnCurve projectedPoint = new GeomAPI_ProjectPointOnCurve(tangentPoint, arc1.Curve());
                     double tempParameterArc = projectedPoint.LowerDistanceParameter();
                     while (tempParameterArc < arc1.FirstParameter()) tempParameterArc += 2 * Math.PI;
                     if (tempParameterArc > arc1.FirstParameter() + m_Tolerance && tempParameterArc < arc1.LastParameter() - m_Tolerance)
                     {
                         parameterArc1 = tempParameterArc;
 
-                        projectedPoint = new GeomAPI_ProjectPointOnCurve(arc1.Circle().Location(), arc2.Curve());
+                        projectedPoint = new GeomAPI_ProjectPointOnCurve(tangentPoint, arc2.Curve());
                         tempParameterArc = projectedPoint.LowerDistanceParameter();
                         while (tempParameterArc < arc2.FirstParameter()) tempParameterArc += 2 * Math.PI;
                         if (tempParameterArc > arc2.FirstParameter() + m_Tolerance && tempParameterArc < arc2.LastParameter() - m_Tolerance)

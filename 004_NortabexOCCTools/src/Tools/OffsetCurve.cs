@@ -98,10 +98,10 @@ namespace Nortabex.OCCTools.Tools
       if (Circle.GetCurveType() != GeomAbs_CurveType.GeomAbs_Circle) return result;
 
       var circle = new Geom_Circle(Circle.Circle());
-      // For a clockwise arc the offset side lies toward the centre, so the radius shrinks. For
-      // example, a radius of 5 with an offset of 2 gives 3 for a clockwise arc and 7 for a
-      // counter-clockwise one. Abs flips the side if the offset exceeds the radius.
-      if (m_GeomAdaptorToolCollection.GetCircleDirection(Circle) == Nortabex.OCCTools.Direction.CW)
+      // For an arc clockwise about Direction the offset side lies toward the centre, so the
+      // radius shrinks. For example, a radius of 5 with an offset of 2 gives 3 for a clockwise
+      // arc and 7 for a counter-clockwise one. Abs flips the side if the offset exceeds the radius.
+      if (m_GeomAdaptorToolCollection.GetCircleDirection(Circle, m_Direction) == 1)
       {
         circle.SetRadius(System.Math.Abs(circle.Radius() - m_Offset));
       }

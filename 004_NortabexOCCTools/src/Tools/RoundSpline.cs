@@ -360,10 +360,9 @@ namespace Nortabex.OCCTools.Tools
                         
                         try
                         {
-                            // The arc runs from the exit point back to the contact point. Because
-                            // the centre lies on the right, the order follows the arc direction
-                            // that BRepBuilderAPI_MakeEdge uses.
-                            m_RoundedSplineShapes.Add(new BRepBuilderAPI_MakeEdge(new gp_Circ(new gp_Ax2(ref_pnt, new gp_Dir(0, 0, 1)), m_RoundingRadius), m_Spline.Value(m_LastParameter), m_Spline.Value(paramStart)).Shape());
+                            // The arc runs from the contact point to the exit point. Because the
+                            // centre lies on the right, it turns clockwise, so its axis is -Z.
+                            m_RoundedSplineShapes.Add(new BRepBuilderAPI_MakeEdge(new gp_Circ(new gp_Ax2(ref_pnt, new gp_Dir(0, 0, -1)), m_RoundingRadius), m_Spline.Value(paramStart), m_Spline.Value(m_LastParameter)).Shape());
                             m_ReplacedPartsCurves.Add(new GeomAdaptor_Curve(m_Spline.BSpline(), Math.Min(m_LastParameter, paramStart), Math.Max(m_LastParameter, paramStart)));
                         }
                         catch
@@ -514,7 +513,7 @@ namespace Nortabex.OCCTools.Tools
                 ref_pnt = start.Translated(vec.Multiplied(m_RoundingRadius));
                 try
                 {
-                    m_RoundedSplineShapes.Add(new BRepBuilderAPI_MakeEdge(new gp_Circ(new gp_Ax2(ref_pnt, new gp_Dir(0, 0, 1)), m_RoundingRadius), m_Spline.Value(diameter), m_Spline.Value(m_Spline.FirstParameter())).Shape());
+                    m_RoundedSplineShapes.Add(new BRepBuilderAPI_MakeEdge(new gp_Circ(new gp_Ax2(ref_pnt, new gp_Dir(0, 0, -1)), m_RoundingRadius), m_Spline.Value(m_Spline.FirstParameter()), m_Spline.Value(diameter)).Shape());
                     m_ReplacedPartsCurves.Add(new GeomAdaptor_Curve(m_Spline.BSpline(), m_Spline.FirstParameter(), diameter));
                 }
                 catch
@@ -550,7 +549,7 @@ namespace Nortabex.OCCTools.Tools
                 (new gpToolCollection()).GetNearestPoint(intersectionPoints, m, ref nearestPoint);
                 try
                 {
-                    m_RoundedSplineShapes.Add(new BRepBuilderAPI_MakeEdge(new gp_Circ(new gp_Ax2(intersectionPoints[nearestPoint], new gp_Dir(0, 0, 1)), m_RoundingRadius), p2, p1).Shape());
+                    m_RoundedSplineShapes.Add(new BRepBuilderAPI_MakeEdge(new gp_Circ(new gp_Ax2(intersectionPoints[nearestPoint], new gp_Dir(0, 0, -1)), m_RoundingRadius), p1, p2).Shape());
                     m_ReplacedPartsCurves.Add(m_Spline);
                 }
                 catch

@@ -282,7 +282,7 @@ namespace Nortabex.OCCTools.Tools
                     gp_Vec vec = new gp_Vec(p.XYZ());
                     GeomAdaptor_Curve gac2 = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(new gp_Pnt(), p.Translated(vec.Multiplied(2.1))).Edge()).Curve();
                     Intersection it = new Intersection(gac, gac2);
-                    if (it.IntersectionPoints.Count == 1)
+                    if (it.InCurveIntersectionPoints.Count == 1)
                     {
                         lp = it.InCurveParameter1[0];
                     }
