@@ -7,7 +7,7 @@ CT_REF = {'double': 'double*', 'int': 'int*', 'float': 'float*', 'bool': 'unsign
 
 
 def load_overrides():
-    ov = {'rename': {}, 'adapter': {}, 'exclude': set(), 'opaque': {}, 'absent': set()}
+    ov = {'rename': {}, 'adapter': {}, 'exclude': set(), 'opaque': {}, 'absent': set(), 'header': {}}
     for line in open(os.path.join(HERE, 'overrides.txt')):
         w = line.split('#')[0].split()
         if not w:
@@ -20,6 +20,8 @@ def load_overrides():
             ov[w[0]].add(w[1])
         elif w[0] == 'opaque':
             ov['opaque'][w[1]] = ' '.join(w[2:])
+        elif w[0] == 'header':
+            ov['header'][w[1]] = w[2]
     return ov
 
 
@@ -33,8 +35,9 @@ class Glue:
 
     def header(self, name):
         if name not in self.hdr_cache:
-            self.hdr_cache[name] = next((os.path.join(d, name + '.hxx') for d in self.incs
-                                         if os.path.exists(os.path.join(d, name + '.hxx'))), None)
+            h = self.ov['header'].get(name, name) + '.hxx'
+            self.hdr_cache[name] = next((os.path.join(d, h) for d in self.incs
+                                         if os.path.exists(os.path.join(d, h))), None)
         return self.hdr_cache[name]
 
     def cpp(self, t):
@@ -125,8 +128,9 @@ class Glue:
         if rt and rk in ('own', 'view', 'ptr'):
             incl.add(rt)
         if kind == 'new':
-            # OCC's Array1(Item, Low, Up) views a C array at &Item; the proxies mean Low..Up filled with Item.
-            fill = re.match(r'[A-Za-z0-9]+_Array1Of', cls) and len(cargs) == 3
+            # OCC's Array1(Item, Low, Up) and Array2(Item, R1, R2, C1, C2) view a C array at &Item;
+            # the proxies mean the bounds filled with Item.
+            fill = re.match(r'[A-Za-z0-9]+_Array[12]Of', cls) and len(cargs) in (3, 5)
             call = '%s<%s>(%s)' % ('glue_filled' if fill else 'glue_new', cls, ca)
             rk = 'raw'
         elif kind == 'delete':
@@ -209,7 +213,7 @@ def emit(model, out, incs):
         for h in hs:
             for nm in (h, 'Handle_' + h):
                 if nm == 'glue_rt' or g.header(nm):
-                    inc.append('#include <%s.hxx>\n' % nm)
+                    inc.append('#include <%s.hxx>\n' % g.ov['header'].get(nm, nm))
         f = cls + '.cxx'
         files.add(f)
         write_if_changed(os.path.join(gdir, f), ''.join(inc) + '\n' + '\n'.join(bodies))

@@ -105,8 +105,8 @@ template<class T, class... A> void* glue_new(A&&... a) {
   else return new T(std::forward<A>(a)...);
 }
 
-template<class T, class I> void* glue_filled(const I& item, int lo, int up) {
-  T* a = new T(lo, up);
+template<class T, class I, class... B> void* glue_filled(const I& item, B... bounds) {
+  T* a = new T(bounds...);
   a->Init(item);
   return a;
 }

@@ -217,6 +217,8 @@ public class PackageTests {
     var r = new TColStd_Array1OfReal(2.5, 1, 3);
     Assert.Equal(2.5, r.Value(1));
     Assert.Equal(2.5, r.Value(3));
+    var r2 = new TColStd_Array2OfReal(5.0, 1, 2, 1, 2);
+    Assert.Equal(new[] { 5.0, 5.0 }, new[] { r2.Value(1, 2), r2.Value(2, 2) });
     var a = new TopTools.TopTools_Array1OfShape(Edge(0, 0, 1, 0), 1, 3);
     a.SetValue(2, Face());
     Assert.Equal(3, a.Length());
@@ -290,6 +292,7 @@ public class PackageTests {
     Assert.Equal(3, sel.Mode());
     Assert.True(sel.IsEmpty());
     Assert.False(new SelectMgr.SelectMgr_EntityOwner(5).HasSelectable());
+    Assert.NotNull(new OpenGl.OpenGl_StateCounter().Increment());   // declared in OpenGl_GraphicDriver.hxx
   }
 }
 
