@@ -35,7 +35,6 @@ public class PackageTests {
     var l1 = data.Root().FindChild(1, true);
     var l2 = data.Root().FindChild(2, true);
     TopoDS_Shape e1 = Edge(0, 0, 1, 0), e2 = Edge(0, 0, 2, 0);
-    // Attribute handles must go before their data: a NamedShape freed after it reads freed labels.
     using (var b1 = new TNaming.TNaming_Builder(l1))
     using (var b2 = new TNaming.TNaming_Builder(l2))
     using (var ns = b1.NamedShape()) {
@@ -49,6 +48,15 @@ public class PackageTests {
       Assert.Equal(TopAbs_ShapeEnum.TopAbs_EDGE, TNaming.TNaming_Tool.CurrentShape(ns).ShapeType());
     }
     GC.KeepAlive(data);
+    var root = new TDF.TDF_Data().Root();   // labels, builders and attributes keep the dropped data alive
+    for (int i = 1; i <= 40; i++) {
+      var b = new TNaming.TNaming_Builder(root.FindChild(i, true));
+      b.Generated(Edge(0, 0, i, 0));
+      b.NamedShape();
+    }
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    Assert.True(root.FindChild(40, false).IsAttribute(TNaming.TNaming_NamedShape.GetId()));
     var one = new BRepBuilderAPI.BRepBuilderAPI_MakeWire();
     one.Add(Edge(0, 0, 1, 0));
     var wire = one.Wire();

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 public class Standard_Transient : IDisposable {
   protected HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  protected object swigParent;   // released after this proxy's own reference
 
   internal Standard_Transient(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
@@ -27,6 +28,7 @@ public class Standard_Transient : IDisposable {
         if (swigCMemOwn) {
           swigCMemOwn = false;
           SWIG.OCCwrapCSharpPINVOKE.delete_Standard_Transient(swigCPtr);
+          (swigParent as IDisposable)?.Dispose();
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

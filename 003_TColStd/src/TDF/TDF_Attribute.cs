@@ -11,6 +11,9 @@ public class TDF_Attribute : MMgt.MMgt_TShared {
   /// pointer belongs to another holder.
   /// </summary>
   internal TDF_Attribute(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+    // An attribute on a label keeps its TDF_Data until the attribute's own reference is released.
+    TDF_Label label = IsNull() ? null : Label();
+    if (label != null && !label.IsNull()) GC.SuppressFinalize(swigParent = label.Data());
   }
 
   /// <summary>

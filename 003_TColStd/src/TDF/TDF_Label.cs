@@ -40,6 +40,7 @@ public class TDF_Label : IDisposable {
   internal TDF_Label(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
+    if (cMemoryOwn && !IsNull()) swigParent = Data();   // the label points into its TDF_Data
   }
 
   /// <summary>

@@ -37,6 +37,7 @@ public class TNaming_Builder : IDisposable {
         if (swigCMemOwn) {
           swigCMemOwn = false;
           OCCwrapCSharpPINVOKE.delete_TNaming_Builder(swigCPtr);
+          (swigParent as IDisposable)?.Dispose();
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -50,6 +51,7 @@ public class TNaming_Builder : IDisposable {
   /// </summary>
   public TNaming_Builder(TDF.TDF_Label aLabel) : this(OCCwrapCSharpPINVOKE.new_TNaming_Builder(TDF.TDF_Label.getCPtr(aLabel)), true) {
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    GC.SuppressFinalize(swigParent = aLabel.Data());   // released in Dispose, after the builder
   }
 
   public void Generated(TopoDS.TopoDS_Shape newShape) {
