@@ -3,7 +3,7 @@ namespace Nortabex.OCCTools
     /// <summary>
     /// Sorting treats open contours as having separate start and end points.
     /// </summary>
-    public enum TypeOfContour { Closed, Open, Undefined, Outer, NonCircular = Closed, Profile = Open }
+    public enum TypeOfContour { Closed, Open, Undefined, Outer = Closed, NonCircular = Closed, Profile = Open }
     /// <summary>
     /// NoDirection covers contours without a CW or CCW orientation.
     /// </summary>

@@ -281,7 +281,7 @@ namespace OCCTools.Tests
         public void J15_Curvature_OfSlotPolylineAndSpline()
         {
             var cc = new ContourCurvature(Slot(), false);
-            Assert.Equal(new[] { 0.2, 0.2, 0, 0, 0.2, 0.2, 0, 0 }, cc.Curvatures.Select(k => Math.Round(k, 9)));
+            Assert.Equal(new[] { 0, 0, 0.2, 0.2, 0, 0, 0.2, 0.2 }, cc.Curvatures.Select(k => Math.Round(k, 9)));
             Assert.Equal(0.2, cc.MaxPosCurvature, 9);
             Assert.Equal(5, cc.MinPosRadius, 9);
             Assert.True(double.IsNaN(cc.MaxNegCurvature));
@@ -388,7 +388,7 @@ namespace OCCTools.Tests
             var actual = new List<GeomAdaptor_Curve> { Line(-5, -5.1, 5, -5.1), Arc(5, 0, 5.1, -90, 90), Line(5, 5.1, -5, 5.1), Arc(-5, 0, 5.1, 90, 270) };
             var cmp = new Comparison(nominal, actual, Settings.DrawingPlaneOrientation.XY, 40);
             Assert.True(cmp.Errors.Count >= 40);
-            Assert.All(cmp.Errors, e => Assert.Equal(-0.1, e, 6));
+            Assert.All(cmp.Errors, e => Assert.Equal(0.1, e, 6));
             Assert.Equal(cmp.RootPoints.Count, cmp.NormalVectors.Count);
             Assert.NotEmpty(cmp.GetShapes(Comparison.DrawingStyle.Rays, 10));
         }

@@ -87,7 +87,7 @@ public class OffsetTests {
 public class RoundingTests {
   [Fact]
   public void RoundContourFillsTheInnerCornerWithTheRadius() {
-    var rc = new RoundContour(LShape(), 2, false, TypeOfContour.Closed);
+    var rc = new RoundContour(LShape(), 2, true, TypeOfContour.Closed);
     rc.Round();
     Assert.Equal(RoundContour.RoundingError.NoError, rc.Error);
     Assert.True(rc.ModificationDone);
@@ -100,8 +100,8 @@ public class RoundingTests {
   }
 
   [Fact]
-  public void RoundContourRightCompensationRoundsTheOuterCornersInstead() {
-    var rc = new RoundContour(LShape(), 2, true, TypeOfContour.Closed);
+  public void RoundContourLeftCompensationRoundsTheOuterCornersInstead() {
+    var rc = new RoundContour(LShape(), 2, false, TypeOfContour.Closed);
     rc.Round();
     Assert.Equal(5, rc.RoundedContour.Count(Near.Circle));
     Near.Joined(rc.RoundedContour);
@@ -170,7 +170,7 @@ public class RoundingTests {
 }
 
 public class ArcReplacementTests {
-  // Square with a counter-clockwise half circle of radius 2 at the top.
+  // Square with a half circle of radius 2 at the top, bulging out when ccw and in otherwise.
   static List<GeomAdaptor_Curve> Bump(bool ccw) {
     var c = Polygon(0, 0, 20, 0, 20, 20, 0, 20);
     c[2] = Line(20, 20, 12, 20);
@@ -180,8 +180,8 @@ public class ArcReplacementTests {
   }
 
   [Fact]
-  public void TooSmallCounterClockwiseArcGetsTheMinimumRadius() {
-    var rp = new ReplaceTooStrongCurvaturesWithArcs(Bump(true), 3, TypeOfContour.Closed);
+  public void TooSmallClockwiseArcGetsTheMinimumRadius() {
+    var rp = new ReplaceTooStrongCurvaturesWithArcs(Bump(false), 3, TypeOfContour.Closed);
     Assert.Equal(ReplaceTooStrongCurvaturesWithArcs.ReplacingError.NoError, rp.Error);
     Assert.True(rp.ModificationDone);
     var arc = rp.ModifiedContour[3];
@@ -193,9 +193,9 @@ public class ArcReplacementTests {
   }
 
   [Fact]
-  public void ClockwiseOrLargeArcsStay() {
-    Assert.False(new ReplaceTooStrongCurvaturesWithArcs(Bump(false), 3, TypeOfContour.Closed).ModificationDone);
-    Assert.False(new ReplaceTooStrongCurvaturesWithArcs(Bump(true), 1.5, TypeOfContour.Closed).ModificationDone);
+  public void CounterClockwiseOrLargeArcsStay() {
+    Assert.False(new ReplaceTooStrongCurvaturesWithArcs(Bump(true), 3, TypeOfContour.Closed).ModificationDone);
+    Assert.False(new ReplaceTooStrongCurvaturesWithArcs(Bump(false), 1.5, TypeOfContour.Closed).ModificationDone);
   }
 
   [Fact]
@@ -239,10 +239,10 @@ public class StartPointTests {
       var p = oor.StartPoints[i];
       Near.Val(p.X(), ncg.StartPoints[i].X());
       Near.Val(p.Y(), ncg.StartPoints[i].Y());
-      // Turning by the angle brings the start point onto the -X axis.
+      // Turning by the angle brings the start point onto the +X axis.
       double a = oor.RotationAngles[i];
       Near.Val(0, p.X() * Math.Sin(a) + p.Y() * Math.Cos(a));
-      Assert.True(p.X() * Math.Cos(a) - p.Y() * Math.Sin(a) < 0);
+      Assert.True(p.X() * Math.Cos(a) - p.Y() * Math.Sin(a) > 0);
       Near.Val(a, ncg.RotationAngles[i]);
       Assert.Equal(oor.IsNormalStartPoint(0), oor.IsNormalStartPoint(i));
     }

@@ -43,16 +43,16 @@ namespace ToolCollection.Tests
         }
 
         [Fact]
-        public void PositionOfValueIsItsIndexOrItsInsertionPlace()
+        public void PositionOfValueCountsFromOne()
         {
             var sort = new Sort(new List<double> { 5, -2, 1, -4 });
             sort.QuickSort();
 
-            Assert.Equal(2, sort.GetPositionOfValueInList(1));
-            Assert.Equal(2, sort.GetPositionOfValueInList(0));
-            Assert.Equal(4, sort.GetPositionOfValueInList(9));
-            Assert.Equal(3, sort.GetPositionOfValueInList(5.0000005, 1E-6));
-            Assert.Equal(4, sort.GetPositionOfValueInList(5.01, 1E-6));
+            Assert.Equal(3, sort.GetPositionOfValueInList(1));
+            Assert.Equal(3, sort.GetPositionOfValueInList(0));
+            Assert.Equal(5, sort.GetPositionOfValueInList(9));
+            Assert.Equal(4, sort.GetPositionOfValueInList(5.0000005, 1E-6));
+            Assert.Equal(5, sort.GetPositionOfValueInList(5.01, 1E-6));
         }
     }
 

@@ -71,8 +71,8 @@ namespace Nortabex.ToolCollection.TCMath
         }
 
         /// <summary>
-        /// Index of value in the sorted keys: the first key not below value; the insertion position
-        /// when value is absent.
+        /// Position of value in the sorted keys, counted from one: that of the first key not below
+        /// value; the insertion position when value is absent.
         /// </summary>
         public int GetPositionOfValueInList(double value)
         {
@@ -89,7 +89,7 @@ namespace Nortabex.ToolCollection.TCMath
             {
                 i++;
             }
-            return i;
+            return i + 1;
         }
 
         private static void Permute<T>(List<T> list, int[] index)

@@ -369,9 +369,9 @@ namespace Nortabex.OCCTools.NCGeneration
 
                     case 3: //Set Direction
 
-                        // Orients the contour about the origin: clockwise for external grinding,
-                        // counterclockwise for internal. The later steps assume this orientation.
-                        checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                        // Orients the contour about the origin: counterclockwise for external
+                        // grinding, clockwise for internal. The later steps assume this orientation.
+                        checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CCW : Direction.CW);
 
                         if (checkContour.Count > 0)
                         {
@@ -585,8 +585,8 @@ namespace Nortabex.OCCTools.NCGeneration
                         if (m_WRK)
                         {
                             // The offset expects the same orientation as in the direction step:
-                            // clockwise for external grinding, counterclockwise for internal.
-                            checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                            // counterclockwise for external grinding, clockwise for internal.
+                            checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CCW : Direction.CW);
 
                             ToolOffset offset = new ToolOffset(checkContour, m_WheelDiameter / 2d, m_LiftValue, TypeOfContour.NonCircular);
                             // Angle tolerance passed to the offset settings.
@@ -809,7 +809,7 @@ namespace Nortabex.OCCTools.NCGeneration
 
                     case 3: //Set Direction
 
-                        checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                        checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CCW : Direction.CW);
 
                         if (checkContour.Count > 0)
                         {
@@ -1152,7 +1152,7 @@ namespace Nortabex.OCCTools.NCGeneration
 
                     case 3: //Set Direction
 
-                        checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                        checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CCW : Direction.CW);
 
                         if (checkContour.Count > 0)
                         {
@@ -1328,7 +1328,7 @@ namespace Nortabex.OCCTools.NCGeneration
 
                         if (m_WRK)
                         {
-                            checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                            checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CCW : Direction.CW);
 
                             // The offset uses half the wheel diameter and the clamped lift value.
                             ToolOffset offset = new ToolOffset(checkContour, m_WheelDiameter / 2d, m_LiftValue, TypeOfContour.NonCircular);

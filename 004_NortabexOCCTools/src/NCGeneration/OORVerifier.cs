@@ -110,10 +110,10 @@ namespace Nortabex.OCCTools.NCGeneration
                 switch (step)
                 {
                     case 0: //set direction
-                        // External contours are ordered CW and internal ones CCW about the
+                        // External contours are ordered CCW and internal ones CW about the
                         // rotation centre; an empty result means the contour could not be ordered.
                         Curves = GeomAdaptorTools.SetDirection(Curves, new gp_Pnt(0, 0, 0),
-                            m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                            m_ExternalGrinding ? Direction.CCW : Direction.CW);
                         if (Curves.Count > 0)
                         {
                             step++;
@@ -270,9 +270,9 @@ namespace Nortabex.OCCTools.NCGeneration
                         if (m_WRK)
                         {
                             // The direction is set again here because the offset side depends on
-                            // it: CW for external grinding, CCW for internal.
+                            // it: CCW for external grinding, CW for internal.
                             Curves = GeomAdaptorTools.SetDirection(Curves, new gp_Pnt(0, 0, 0),
-                                                                   m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                                                                   m_ExternalGrinding ? Direction.CCW : Direction.CW);
                             ToolOffset contourOffset = new ToolOffset(Curves, ToolDiameter / 2, m_LiftValue, TypeOfContour.Closed);
                             // This setting is made after the constructor; whether it affects
                             // OffsetPoints or OffsetContour depends on when ToolOffset computes
@@ -412,7 +412,7 @@ namespace Nortabex.OCCTools.NCGeneration
                         else if (!m_NoInnerCornerControl)
                         {
                             TCPTrackCurves = new List<GeomAdaptor_Curve>(NCCurves.Curves);
-                            TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                            TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), m_ExternalGrinding ? Direction.CCW : Direction.CW);
                             // Without WRK, the track is the NC contour offset by the wheel radius,
                             // and the offset needs the CW/CCW order set on the line before.
                             ToolOffset TCPOffset = new ToolOffset(TCPTrackCurves, ToolDiameter / 2, 0, TypeOfContour.Closed);
@@ -421,7 +421,7 @@ namespace Nortabex.OCCTools.NCGeneration
                             // The track is reversed when the rotation direction is the opposite of
                             // the offset order; the index list is reversed with it so each entry
                             // still points at its NC curve.
-                            if ((m_ExternalGrinding && m_RotationDirectionCCW) || (!m_ExternalGrinding && !m_RotationDirectionCCW))
+                            if ((m_ExternalGrinding && !m_RotationDirectionCCW) || (!m_ExternalGrinding && m_RotationDirectionCCW))
                             {
                                 TCPTrackCurves = GeomAdaptorTools.ChangeDirection(TCPTrackCurves);
                                 TCPTrackCorrespondingNCIndex = ReverseCorrespondingList(TCPTrackCorrespondingNCIndex);
@@ -450,7 +450,7 @@ namespace Nortabex.OCCTools.NCGeneration
                 {
                     case 0: //set direction
                         Curves = GeomAdaptorTools.SetDirection(Curves, new gp_Pnt(0, 0, 0),
-                            m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                            m_ExternalGrinding ? Direction.CCW : Direction.CW);
                         if (Curves.Count > 0)
                         {
                             step++;
@@ -668,7 +668,7 @@ namespace Nortabex.OCCTools.NCGeneration
                             NCCurves.MakeNCCurveList(Curves, 0, false, NCCurveType.Profile);
 
                             TCPTrackCurves = new List<GeomAdaptor_Curve>(NCCurves.Curves);
-                            TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                            TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), m_ExternalGrinding ? Direction.CCW : Direction.CW);
                             ToolOffset TCPOffset = new ToolOffset(TCPTrackCurves, ToolDiameter / 2, 0, TypeOfContour.Closed);
                             TCPTrackCurves = TCPOffset.OffsetContour;
                             // The offset is built in grinding-side order and then set to CCW to
@@ -710,7 +710,7 @@ namespace Nortabex.OCCTools.NCGeneration
                 {
                     case 0: //set direction
                         Curves = GeomAdaptorTools.SetDirection(Curves, new gp_Pnt(0, 0, 0),
-                            m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                            m_ExternalGrinding ? Direction.CCW : Direction.CW);
                         if (Curves.Count > 0)
                         {
                             step++;
@@ -845,7 +845,7 @@ namespace Nortabex.OCCTools.NCGeneration
                         if (m_WRK)
                         {
                             Curves = GeomAdaptorTools.SetDirection(Curves, new gp_Pnt(0, 0, 0),
-                                                                   m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                                                                   m_ExternalGrinding ? Direction.CCW : Direction.CW);
                             ToolOffset contourOffset = new ToolOffset(Curves, ToolDiameter / 2, m_LiftValue, TypeOfContour.Closed);
                             contourOffset.Settings.MaximumAngleVariation = 0.0005;
                             if (m_CenterHeightErrorCorrection && m_CenterHeightError != 0)
@@ -958,7 +958,7 @@ namespace Nortabex.OCCTools.NCGeneration
                         else if (!m_NoInnerCornerControl)
                         {
                             TCPTrackCurves = new List<GeomAdaptor_Curve>(NCCurves.Curves);
-                            TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), m_ExternalGrinding ? Direction.CW : Direction.CCW);
+                            TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), m_ExternalGrinding ? Direction.CCW : Direction.CW);
                             ToolOffset TCPOffset = new ToolOffset(TCPTrackCurves, ToolDiameter / 2, 0, TypeOfContour.Closed);
                             TCPTrackCurves = TCPOffset.OffsetContour;
                             TCPTrackCorrespondingNCIndex = TCPOffset.CorrespondingIndex;

@@ -188,9 +188,9 @@ namespace Nortabex.OCCTools.Tools
                 {
                     gp_Circ circ = m_Contour[i].Circle();
 
-                    // A counter-clockwise arc gets negative curvature and radius, and a clockwise
+                    // A clockwise arc gets negative curvature and radius, and a counter-clockwise
                     // arc gets positive ones. Radius 4 gives -0.25 and -4, or 0.25 and 4.
-                    if (m_ToolCollection.GetCircleDirection(m_Contour[i]) == Direction.CCW)
+                    if (m_ToolCollection.GetCircleDirection(m_Contour[i]) == Direction.CW)
                     {
                         m_Curvatures.Add(-1 / circ.Radius());
                         m_Radius.Add(-circ.Radius());

@@ -444,13 +444,13 @@ namespace Nortabex.OCCTools.Tools
 			{
 				if(m_ExternalGrinding)
 				{
-					// Oriented as the verifiers do before their positive wheel offset: CW for
-					// external, CCW for internal grinding.
-					m_RearrangedNominalContour = tcGNCG.SetDirection(vfyNCG.VerifiedRearrangedContour, new gp_Pnt(0, 0, 0), Direction.CW);
+					// The verified contour runs counter-clockwise for external grinding and
+					// clockwise for internal grinding.
+					m_RearrangedNominalContour = tcGNCG.SetDirection(vfyNCG.VerifiedRearrangedContour, new gp_Pnt(0, 0, 0), Direction.CCW);
 				}
 				else
 				{
-					m_RearrangedNominalContour = tcGNCG.SetDirection(vfyNCG.VerifiedRearrangedContour, new gp_Pnt(0, 0, 0), Direction.CCW);
+					m_RearrangedNominalContour = tcGNCG.SetDirection(vfyNCG.VerifiedRearrangedContour, new gp_Pnt(0, 0, 0), Direction.CW);
 				}
 				return true;
 			}

@@ -402,22 +402,21 @@ namespace Nortabex.OCCTools.Tools
                 }
             }
 
-            // The error of the last verification decides; on success the outline is oriented as
-            // the verifiers do before their positive wheel offset: CW for external, CCW for
-            // internal grinding.
+            // The error of the last verification decides; on success the outline is oriented CCW
+            // for external and CW for internal grinding.
             if (oorV.Error == NCGeneration.VerifierBase.VerifierError.NoError)
             {
                 if (m_ExternalGrinding)
                 {
                     m_RearrangedNominalContour = tcNC.SetDirection(
                         oorV.RearrangedContourCurves, new gp.gp_Pnt(0, 0, 0),
-                        Direction.CW);
+                        Direction.CCW);
                 }
                 else
                 {
                     m_RearrangedNominalContour = tcNC.SetDirection(
                         oorV.RearrangedContourCurves, new gp.gp_Pnt(0, 0, 0),
-                        Direction.CCW);
+                        Direction.CW);
                 }
 
                 return true;

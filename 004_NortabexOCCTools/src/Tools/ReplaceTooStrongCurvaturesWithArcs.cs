@@ -184,14 +184,14 @@ namespace Nortabex.OCCTools.Tools
 
                         // Try to replace the arc
                         if (tmpCircle.Radius() < m_SmallestRadius &&
-                            m_ToolCollection.GetCircleDirection(m_TmpContour[i]) == Direction.CCW)
+                            m_ToolCollection.GetCircleDirection(m_TmpContour[i]) == Direction.CW)
                         {
                             // Save arc
                                 m_TooStrongCurvatureParts.Add(m_TmpContour[i]);
 
-                                // Only counter-clockwise arcs below the minimum radius are
-                                // replaced here. Clockwise arcs pass through unchanged, whatever
-                                // their radius.
+                                // Only clockwise arcs below the minimum radius are replaced here.
+                                // Counter-clockwise arcs pass through unchanged, whatever their
+                                // radius.
                                 m_ModifiedContour.Add(this.ReplaceArc(m_TmpContour[i], m_SmallestRadius));
 
                             // State variable(s)
@@ -599,8 +599,8 @@ namespace Nortabex.OCCTools.Tools
             {
                 // Check, if the circle is in raading direction
                 dirCircle = m_ToolCollection.GetCircleDirection(res);
-                // Only counter-clockwise arcs are replaced. Clockwise arcs are returned unchanged.
-                if (dirCircle == Direction.CCW)
+                // Only clockwise arcs are replaced. Counter-clockwise arcs are returned unchanged.
+                if (dirCircle == Direction.CW)
                 {
                     // Get circle data
                         center = res.Circle().Location();
@@ -616,8 +616,8 @@ namespace Nortabex.OCCTools.Tools
                         // give 2π + 0.5 - 1.0, about 5.78.
                         lastAngle = m_ToolCollection.AngleToXAxis(lastPoint, center);
 
-                    // The CCW test is always true here, because of the enclosing branch.
-                    if ((dirCircle == Direction.CCW && firstAngle < lastAngle))
+                    // The CW test is always true here, because of the enclosing branch.
+                    if ((dirCircle == Direction.CW && firstAngle < lastAngle))
                     {
                         firstAngle = firstAngle + Math.PI * 2.0;
                     }
