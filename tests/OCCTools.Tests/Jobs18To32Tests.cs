@@ -188,6 +188,8 @@ public class ArcReplacementTests {
     Near.Val(3, arc.Circle().Radius());
     Near.Pnt(12, 20, Start(arc));
     Near.Pnt(8, 20, End(arc));
+    // It bulges into the square, as the arc it replaces does.
+    Assert.True(arc.Value((arc.FirstParameter() + arc.LastParameter()) / 2).Y() < 20);
     Near.Val(2, rp.TooStrongCurvatureParts.Single().Circle().Radius());
     Near.Joined(rp.ModifiedContour);
   }
