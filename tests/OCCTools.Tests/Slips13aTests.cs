@@ -36,7 +36,7 @@ namespace OCCTools.Tests
             Assert.False(new GeomAdaptorToolCollection(1e-6, 1e-4, Settings.DrawingPlaneOrientation.ZX).SelfIntersection2D(square));
             var cmp = new Comparison(CircleZX(10), CircleZX(10.1), Settings.DrawingPlaneOrientation.ZX, 8);
             Assert.NotEmpty(cmp.Errors);
-            Assert.All(cmp.Errors, e => Assert.Equal(0.1, Math.Abs(e), 6));
+            Assert.All(cmp.Errors, e => Assert.Equal(0.1, e, 6));
         }
 
         [Fact]
