@@ -73,10 +73,12 @@ public class OrientationTests {
             var e = v.TCPTrackCurves[i];
             Near.Val(4, Dist(new List<GeomAdaptor_Curve> { v.NCCurves.Curves[v.TCPTrackCorrespondingNCIndex[i]] }, e.Value((e.FirstParameter() + e.LastParameter()) / 2)));
           }
-          if (control == ControlUnitType.Fanuc && external) {
-            // Rows x, y, b, eNx, eNy after the header: on this convex contour the normal points away from the origin.
-            var rows = new NCOORFanuc("P", 10, rotationCcw, true, 8, v.NCCurves).CreateNcCode().Split(new[] { "\r\n" }, StringSplitOptions.None).Skip(8).Take(8);
-            Assert.All(rows.Select(r => r.Split('\t').Take(5).Select(s => double.Parse(s, System.Globalization.CultureInfo.InvariantCulture)).ToArray()), r => Assert.True(r[0] * r[3] + r[1] * r[4] > 0));
+          if (control == ControlUnitType.Fanuc) {
+            // Rows x, y, b, eNx, eNy after the header: on this convex contour the normal points away from the origin for external grinding, to it for internal.
+            var rows = new NCOORFanuc("P", 10, rotationCcw, external, 8, v.NCCurves).CreateNcCode().Split(new[] { "\r\n" }, StringSplitOptions.None).Skip(8).Take(8);
+            Assert.All(rows.Select(r => r.Split('\t').Take(5).Select(s => double.Parse(s, System.Globalization.CultureInfo.InvariantCulture)).ToArray()), r => Assert.Equal(external, r[0] * r[3] + r[1] * r[4] > 0));
+            // The legacy verifier's Fanuc contour runs the same way (CCW external, CW internal), so its table's normals do too.
+            Assert.Equal(external, Area(ncg.VerifiedRearrangedContour) > 0);
           }
           if (control == ControlUnitType.Fanuc) continue;
           // With WRK the NC contour is the wheel centre path itself.

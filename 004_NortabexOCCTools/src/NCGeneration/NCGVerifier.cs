@@ -1018,9 +1018,9 @@ namespace Nortabex.OCCTools.NCGeneration
 
                     case 9: //Find Curve to Point
 
-                        // Fanuc always orients the contour counterclockwise here, whatever the
-                        // requested rotation direction.
-                        checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), Direction.CCW);
+                        // Fanuc orients the contour in grinding-side order here, whatever the
+                        // requested rotation direction, so the table normals point to the wheel.
+                        checkContour = toolCollection.SetDirection(checkContour, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CCW : Direction.CW);
 
                         int whileCounter = 0;
                         int foundCurveIndex = -1;

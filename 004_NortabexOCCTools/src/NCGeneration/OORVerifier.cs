@@ -436,7 +436,7 @@ namespace Nortabex.OCCTools.NCGeneration
 
         /// <summary>
         /// The Fanuc sequence has no WRK offset. Instead it splits arcs and removes small curves,
-        /// always orders CCW, and builds the NC list inside step 7.
+        /// orders the table in grinding-side order, and builds the NC list inside step 7.
         /// </summary>
         protected override void VerifyFanuc()
         {
@@ -622,7 +622,7 @@ namespace Nortabex.OCCTools.NCGeneration
                         step++;
                         break;
                     case 7: //search start point
-                        Curves = GeomAdaptorTools.SetDirection(Curves, new gp_Pnt(0, 0, 0), Direction.CCW);
+                        Curves = GeomAdaptorTools.SetDirection(Curves, new gp_Pnt(0, 0, 0), m_ExternalGrinding ? Direction.CCW : Direction.CW);
                         int count = 0;
                         bool pointfound = false;
                         do
@@ -671,16 +671,10 @@ namespace Nortabex.OCCTools.NCGeneration
                             TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), m_ExternalGrinding ? Direction.CCW : Direction.CW);
                             ToolOffset TCPOffset = new ToolOffset(TCPTrackCurves, ToolDiameter / 2, 0, TypeOfContour.Closed);
                             TCPTrackCurves = TCPOffset.OffsetContour;
-                            // The offset is built in grinding-side order and then set to CCW to
-                            // match the NC curves.
-                            TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), Direction.CCW);
+                            // The offset is built in grinding-side order, the order of the NC
+                            // curves, so the track and its index list match them as they are.
+                            TCPTrackCurves = GeomAdaptorTools.SetDirection(TCPTrackCurves, new gp_Pnt(), m_ExternalGrinding ? Direction.CCW : Direction.CW);
                             TCPTrackCorrespondingNCIndex = TCPOffset.CorrespondingIndex;
-                            // Only the index list is reversed for internal grinding; the track
-                            // curves are already CCW from the line above.
-                            if (!m_ExternalGrinding)
-                            {
-                                TCPTrackCorrespondingNCIndex = ReverseCorrespondingList(TCPTrackCorrespondingNCIndex);
-                            }
 
                             step = 99;
                         }
