@@ -59,6 +59,11 @@ namespace OCCTools.Tests
             var rs = new RoundSpline(3, B.Spline(0, 0, 5, 0, 6, 1, 7, 0, 12, 0));
             Assert.Equal(3, rs.RoundedSplineCurves.Count);
             Near.Joined(rs.RoundedSplineCurves);
+            // An open spline whose start already bends inside the circle begins with an arc at its first point.
+            var bent = new RoundSpline(3, B.Spline(0, 0, 2, -1, 3, -3, 2, -5, 0, -6)).RoundedSplineCurves;
+            Assert.True(Near.Circle(bent[0]));
+            Near.Pnt(0, 0, B.Start(bent[0]));
+            Near.Joined(bent);
         }
 
         [Fact]

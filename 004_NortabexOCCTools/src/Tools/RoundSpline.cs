@@ -452,7 +452,7 @@ namespace Nortabex.OCCTools.Tools
             gp_Pnt ref_pnt = new gp_Pnt();
             bool foundOnePoint = false;
 
-            double paramStart = uniDeflection.Parameter(0);
+            double paramStart = uniDeflection.Parameter(1);
             int index;
             do
             {
