@@ -26,8 +26,6 @@ namespace OCCTools.Tests
         static GeomAdaptor_Curve CircleZX(double r) =>
             new GeomAdaptor_Curve(new Geom_Circle(new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 1, 0)), r), 0, 2 * Math.PI);
 
-        static GeomAdaptor_Curve Spline(params double[] xy) => new GeomAdaptor_Curve(new GeomToolCollection().MakeSpline(Points(xy), false, false));
-
         [Fact]
         public void PlaneGivenToConstructorsIsUsed()
         {
@@ -46,7 +44,7 @@ namespace OCCTools.Tests
             At(-10, 0, min); At(10, 0, max);
             Gatc.GetYMaxMinPoint(new List<GeomAdaptor_Curve> { Arc(0, 0, 5, -10, 190) }, out min, out max);
             At(0, 5, max);
-            Gatc.GetXMaxMinPoint(new List<GeomAdaptor_Curve> { Spline(0, 0, 5, 5, 0, 10) }, out min, out max);
+            Gatc.GetXMaxMinPoint(new List<GeomAdaptor_Curve> { Jobs33To44Input.Spline(0, 0, 5, 5, 0, 10) }, out min, out max);
             At(5, 5, max);
         }
 
@@ -76,7 +74,7 @@ namespace OCCTools.Tests
             double c = Math.Cos(Math.PI / 8), s = Math.Sin(Math.PI / 8), h = Math.Sqrt(0.5);
             var tangents = new List<gp_Vec>();
             var shapes = new List<TopoDS.TopoDS_Shape>();
-            Gatc.SplitSplineToPoints_Angle(Spline(1, 0, c, s, h, h, s, c, 0, 1), 0.1, ref tangents, ref shapes);
+            Gatc.SplitSplineToPoints_Angle(Jobs33To44Input.Spline(1, 0, c, s, h, h, s, c, 0, 1), 0.1, ref tangents, ref shapes);
             for (int i = 1; i < tangents.Count; i++) Assert.True(tangents[i - 1].Angle(tangents[i]) <= 0.1);
             var points = new SplitToPoints(Jobs01To17Input.Spline(), 0.001, 1).Points;
             for (int i = 1; i < points.Count; i++) Assert.True(points[i - 1].Distance(points[i]) <= 1 + 1e-9);
