@@ -108,6 +108,24 @@ public class RoundingTests {
   }
 
   [Fact]
+  public void RoundContourRoundsOverAFilletTighterThanTheRadius() {
+    // L shape whose inner corner at (5, 5) carries a clockwise r1 fillet: it is replaced by an r3 arc,
+    // whose radius-0 offset must not stop the corner rounding.
+    var c = Polygon(0, 0, 10, 0, 10, 5, 5, 5, 5, 10, 0, 10);
+    c[2] = Line(10, 5, 6, 5);
+    c[3] = Arc(6, 6, 6, 5, 5, 6, false);
+    c.Insert(4, Line(5, 6, 5, 10));
+    var rc = new RoundContour(c, 3, true, TypeOfContour.Closed);
+    rc.Round();
+    Assert.Equal(RoundContour.RoundingError.NoError, rc.Error);
+    var arc = rc.RoundedContour.Single(Near.Circle);
+    Near.Val(3, arc.Circle().Radius());
+    Near.Pnt(8, 8, arc.Circle().Location());
+    Assert.Equal(7, rc.RoundedContour.Count);
+    Near.Joined(rc.RoundedContour);
+  }
+
+  [Fact]
   public void RoundContourReportsAGap() {
     // Two edges stop short, so the contour falls into two chains (a closing gap alone is not checked).
     var c = LShape();

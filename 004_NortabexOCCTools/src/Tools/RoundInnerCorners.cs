@@ -1119,7 +1119,11 @@ namespace Nortabex.OCCTools.Tools
                         circ = new gp_Circ(new gp_Ax2(pnt, dir), m_RoundingRadius);
                         edge = new BRepBuilderAPI_MakeEdge(circ).Edge();
 
-                        pointIntersection = new Intersection(curve_off1, new BRepAdaptor_Curve(edge).Curve()).InCurveIntersectionPoints;
+                        // When Curve1 is an arc of the rounding radius bent toward its centre, its
+                        // offset is a circle of radius 0, which crosses nothing.
+                        pointIntersection = curve_off1.GetCurveType() == GeomAbs_CurveType.GeomAbs_Circle && curve_off1.Circle().Radius() == 0
+                            ? new List<gp_Pnt>()
+                            : new Intersection(curve_off1, new BRepAdaptor_Curve(edge).Curve()).InCurveIntersectionPoints;
                         if (pointIntersection.Count == 1)
                         {
                             intersection_pnt = pointIntersection[0];
