@@ -128,7 +128,7 @@ public class ChFiDS_SurfData : MMgt.MMgt_TShared {
   }
 
   public TopAbs.TopAbs_Orientation ChangeOrientation() {
-    TopAbs.TopAbs_Orientation ret = SWIG.OCCwrapCSharpPINVOKE.ChFiDS_SurfData_ChangeOrientation(swigCPtr);
+    TopAbs.TopAbs_Orientation ret = (TopAbs.TopAbs_Orientation)SWIG.OCCwrapCSharpPINVOKE.ChFiDS_SurfData_ChangeOrientation(swigCPtr);
     return ret;
   }
 
