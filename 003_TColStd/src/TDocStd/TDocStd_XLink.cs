@@ -30,6 +30,7 @@ public class TDocStd_XLink : TDF.TDF_Attribute {
   }
 
   public TDocStd_XLink() : this(SWIG.OCCwrapCSharpPINVOKE.new_TDocStd_XLink(), true) {
+    ensureTransientInheritance();
   }
 
   public TDF.TDF_Reference Update() {
