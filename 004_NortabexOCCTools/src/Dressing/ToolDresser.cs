@@ -191,6 +191,7 @@ namespace Nortabex.OCCTools.Dressing
         	outContact.m_ContactVector = m_ContactVector;
         	outContact.m_TCPToCenter = m_TCPToCenter;
         	outContact.m_Radius = m_Radius;
+        	outContact.m_Parameter = m_Parameter;
         	outContact.m_Location = Location;
         	outContact.m_GeometryIndex = GeometryIndex;
         	return outContact;
