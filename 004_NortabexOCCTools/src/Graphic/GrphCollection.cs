@@ -55,8 +55,11 @@ namespace Nortabex.OCCTools.Graphic
             // 8 deep.
             TopoDS_Shape resultSolid = MakePrismFace(shapes, externalGrinding, -widthLeft); 
             // If the face step returned null, for an open contour or a failed wire or cut, this
-            // sweep gets null as well.
-            resultSolid = new BRepPrimAPI_MakePrism(resultSolid, new gp_Vec(0, 0, widthLeft + widthRight), true).Shape();
+            // sweep is skipped and null is returned.
+            if (resultSolid != null)
+            {
+                resultSolid = new BRepPrimAPI_MakePrism(resultSolid, new gp_Vec(0, 0, widthLeft + widthRight), true).Shape();
+            }
             return resultSolid;
         }
 
@@ -170,9 +173,12 @@ namespace Nortabex.OCCTools.Graphic
         public static TopoDS_Shape MakeRevolSolid(List<TopoDS_Shape> shapes, bool externalGrinding, bool contourOnPositiveSide)
         {
             // The cut line is at Y = 0 to match the revolve axis through the origin. This overload
-            // does not check for null and does not catch a failed revolve.
+            // does not catch a failed revolve.
             TopoDS_Shape resultShape = MakeRevolFace(shapes, externalGrinding, contourOnPositiveSide, true, 0.0, 0.0);
-            resultShape = new BRepPrimAPI_MakeRevol(resultShape, new gp_Ax1(new gp_Pnt(), new gp_Dir(1, 0, 0)), true).Shape();
+            if (resultShape != null)
+            {
+                resultShape = new BRepPrimAPI_MakeRevol(resultShape, new gp_Ax1(new gp_Pnt(), new gp_Dir(1, 0, 0)), true).Shape();
+            }
             return resultShape;
         }
 
