@@ -46,13 +46,13 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void ChangeDirectionReversesOrderAndCurvesAndResetsTypeAndLineIndex()
+        public void ChangeDirectionReversesOrderAndCurvesKeepsTypesAndResetsLineIndex()
         {
             var list = new NCCurveList();
             list.Add(new NCCurve(Line(0, 0, 10, 0), 5, false, NCCurveType.Safety) { NCLineIndex = 3 });
             list.AddRange(new List<GeomAdaptor_Curve> { Arc(10, 5, 5, 270, 360) }, 6, true);
             list.ChangeDirection();
-            Assert.Equal(new[] { "Profile 6 C 15,5-10,0", "Profile 5 L 10,0-0,0" }, Describe(list));
+            Assert.Equal(new[] { "Profile 6 C 15,5-10,0", "Safety 5 L 10,0-0,0" }, Describe(list));
             Assert.All(list.Curves.Select((c, i) => list[i].NCLineIndex), i => Assert.Equal(-1, i));
         }
 

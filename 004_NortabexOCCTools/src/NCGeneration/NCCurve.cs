@@ -158,8 +158,8 @@ namespace Nortabex.OCCTools.NCGeneration
         {
             List<NCCurve> newList = new List<NCCurve>();
 
-            // Reverses the order of the list and also the direction of each curve. Clones are
-            // always typed Profile, whatever their original Type, and NCLineIndex resets to -1.
+            // Reverses the order of the list and also the direction of each curve. Clones keep
+            // their original Type, and NCLineIndex resets to -1.
             for (int i = m_NCCurveList.Count-1; i >= 0; i--)
             {
                 newList.Add(m_NCCurveList[i].CloneWithNewCurve(
@@ -273,8 +273,8 @@ namespace Nortabex.OCCTools.NCGeneration
 
         public NCCurve CloneWithNewCurve(GeomAdaptor_Curve newCurve)
         {
-            // Type is always set to Profile, not copied from this curve.
-            return new NCCurve(newCurve, this.Feed, this.NeedsToolRadiusCompensation, NCCurveType.Profile);
+            // Type is copied from this curve.
+            return new NCCurve(newCurve, this.Feed, this.NeedsToolRadiusCompensation, this.Type);
         }
 
         public void WriteXml(XmlTextWriter xmlWriter)
