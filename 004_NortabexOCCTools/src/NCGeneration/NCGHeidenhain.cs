@@ -217,6 +217,9 @@ namespace Nortabex.OCCTools.NCGeneration
                             i++;
                         }
                         break;
+                    default:
+                        m_ErrorOccured = true;
+                        break;
                 }
                 // If the first curve was a line or circle, F is added here along with the block
                 // terminator "*".
@@ -230,8 +233,8 @@ namespace Nortabex.OCCTools.NCGeneration
                     sb.Append("*\r\n");
                 }
                 
-                // Returns null at the first circle whose direction failed; no partial program is
-                // returned.
+                // Returns null at the first circle whose direction failed, or the first curve of
+                // another type; no partial program is returned.
                 if (m_ErrorOccured == true) { return null; }
             }
 
