@@ -265,9 +265,8 @@ namespace Nortabex.OCCTools.NCGeneration
             Boolean horizontal = this.FromLeftToRight ? this.LeftHorizontal : this.RightHorizontal;
             // Sign of the X shift: -1 for the left edge, +1 for the right edge.
             Double leftEdge = this.LeftEdge ? -1 : 1;
-            // The approach point is raised by the tool radius when the start segment on the used
-            // edge side is vertical.
-            Double yTrans = (this.LeftEdge && !this.LeftHorizontal || !this.LeftEdge && !this.RightHorizontal) ? toolradius : 0;
+            // The approach point is raised by the tool radius when the start segment is vertical.
+            Double yTrans = !horizontal ? toolradius : 0;
             Double xTrans = horizontal ? toolradius * leftEdge : 0;
 			// Maps NC points to track points. With a tool radius of 5 and the left edge this is
 			// (5, -5, 0); with the right edge it is (-5, -5, 0).
