@@ -339,6 +339,7 @@ namespace Nortabex.OCCTools.NCGeneration
             {
               ncCurves.RemoveAt(indexOfFirstNcElementOfInnerCornerConvex + 1);
               TCPTrackCorrespondingNCIndex.RemoveAt(indexOfFirstNcElementOfInnerCornerConvex + 1);
+              IndexOfLastArrangedNcCurve = indexOfFirstNcElementOfInnerCornerConvex + 1;
               ncCurves[indexOfFirstNcElementOfInnerCornerConvex] = gaps.ClosedCurves[0];
               ncCurves[indexOfFirstNcElementOfInnerCornerConvex + 1] = gaps.ClosedCurves[1];
             }
