@@ -82,7 +82,7 @@ namespace Nortabex.OCCTools.NCGeneration
 
 		    var grindingWheelEdge = this.GrindingWheelEdge;
 
-            double startSide = StartPositionLeft ? 1 : -1;
+            double startSide = StartPositionLeft ? -1 : 1;
 		    double yZero = !isMaxPointHorizontal ? -td : 0.0;
 		    double xOffset = isMaxPointHorizontal ? td * startSide : 0.0;
             // The wheel-centre track is shifted by this vector, one radius up and one radius
