@@ -66,23 +66,18 @@ namespace Nortabex.OCCTools.Tools
             }
 
             m_IL = new List<IntersectionElement>();
-            int x0 = 0;
             for (int s = 0; s < intersectionSegments.Count; s++)
             {
                 List<Segment> ib = new List<Segment>();
                 ib.Add(intersectionSegments[s]);
-                // x0 carries over between segments, so the scan resumes where the previous X range
-                // started; this relies on intersectionSegments being sorted by left X.
-                for (int e = x0; e < m_EQ.Count; e++)
+                // The scan starts at the first event, so long-chain segments that begin left of
+                // earlier X ranges are still found.
+                for (int e = 0; e < m_EQ.Count; e++)
                 {
-                    // A long-chain endpoint inside this segment's X range pulls that long-chain
-                    // segment into the local test group; segments with no endpoint inside the
-                    // range are not added.
-                    if (m_EQ[e].X() >= intersectionSegments[s].LeftEndPoint.X() && m_EQ[e].X() <= intersectionSegments[s].RightEndPoint.X())
+                    // A long-chain segment whose X range overlaps this segment's X range is pulled
+                    // into the local test group.
+                    if (m_Segments[m_SegmentID[e]].LeftEndPoint.X() <= intersectionSegments[s].RightEndPoint.X() && m_Segments[m_SegmentID[e]].RightEndPoint.X() >= intersectionSegments[s].LeftEndPoint.X())
                     {
-                        // The first matching event for this segment becomes the start of the next
-                        // scan.
-                        if (ib.Count == 1) x0 = e;
                         if (ib.IndexOf(m_Segments[m_SegmentID[e]]) == -1) ib.Add(m_Segments[m_SegmentID[e]]);
                     }
                     if (m_EQ[e].X() > intersectionSegments[s].RightEndPoint.X()) break;
@@ -254,6 +249,7 @@ namespace Nortabex.OCCTools.Tools
                     BOPointType tmpType = m_Type[e + 1];
                     m_Type[e + 1] = m_Type[e];
                     m_Type[e] = tmpType;
+                    e = Math.Max(e - 2, -1);
                 }
             }
         }
@@ -311,12 +307,20 @@ namespace Nortabex.OCCTools.Tools
                 {
                     case BOPointType.LeftEndPoint:
                         Segment segAdd = m_Segments[m_SegmentID[0]];
-                        // New segments go at the end of the status list, not at their Y position,
-                        // so only the last previous entry is tested as a neighbour.
-                        m_SL.Add(segAdd);
-                        if (m_SL.Count > 1)
+                        // New segments go in at their Y position on the sweep line, and both new
+                        // neighbours are tested.
+                        int pos = 0;
+                        while (pos < m_SL.Count && yAtX(m_SL[pos], p.X()) < p.Y()) pos++;
+                        m_SL.Insert(pos, segAdd);
+                        if (pos > 0)
                         {
-                            Segment segment = m_SL[m_SL.Count - 2];
+                            Segment segment = m_SL[pos - 1];
+                            gp_Pnt intersectionPnt = calculateIntersection(segAdd, segment);
+                            if (intersectionPnt != null) insertIntersectionPoint(intersectionPnt, segAdd, segment);
+                        }
+                        if (pos < m_SL.Count - 1)
+                        {
+                            Segment segment = m_SL[pos + 1];
                             gp_Pnt intersectionPnt = calculateIntersection(segAdd, segment);
                             if (intersectionPnt != null) insertIntersectionPoint(intersectionPnt, segAdd, segment);
                         }
@@ -338,7 +342,7 @@ namespace Nortabex.OCCTools.Tools
                             {
                                 // A crossing already queued within 1e-12 is not queued again, so
                                 // it is reported only once.
-                                if (m_EQ.FirstOrDefault((e) => e.IsEqual(intersectionPnt, 1e-12)) == null)
+                                if (tmpIntersectionList.FirstOrDefault((e) => e.IntersectionPoint.IsEqual(intersectionPnt, 1e-12)) == null)
                                     insertIntersectionPoint(intersectionPnt, segPrev, segNext);
                             }
                         }
@@ -370,7 +374,7 @@ namespace Nortabex.OCCTools.Tools
                             gp_Pnt intersectionPnt = calculateIntersection(segPrev, m_SL[index1]);
                             if (intersectionPnt != null)
                             {
-                                if (m_EQ.FirstOrDefault((e) => e.IsEqual(intersectionPnt, 1e-12)) == null)
+                                if (tmpIntersectionList.FirstOrDefault((e) => e.IntersectionPoint.IsEqual(intersectionPnt, 1e-12)) == null)
                                     insertIntersectionPoint(intersectionPnt, segPrev, m_SL[index1]);
                             }
                         }
@@ -379,7 +383,7 @@ namespace Nortabex.OCCTools.Tools
                             gp_Pnt intersectionPnt = calculateIntersection(segNext, m_SL[index2]);
                             if (intersectionPnt != null)
                             {
-                                if (m_EQ.FirstOrDefault((e) => e.IsEqual(intersectionPnt, 1e-12)) == null)
+                                if (tmpIntersectionList.FirstOrDefault((e) => e.IntersectionPoint.IsEqual(intersectionPnt, 1e-12)) == null)
                                     insertIntersectionPoint(intersectionPnt, segNext, m_SL[index2]);
                             }
                         }
@@ -416,6 +420,13 @@ namespace Nortabex.OCCTools.Tools
                 if (intersection.InCurveIntersectionPoints.Count > 0) return intersection.InCurveIntersectionPoints[0];
             }
             return null;
+        }
+
+        private double yAtX(Segment seg, double x)
+        {
+            double dx = seg.RightEndPoint.X() - seg.LeftEndPoint.X();
+            if (dx == 0) return seg.LeftEndPoint.Y();
+            return seg.LeftEndPoint.Y() + (seg.RightEndPoint.Y() - seg.LeftEndPoint.Y()) * (x - seg.LeftEndPoint.X()) / dx;
         }
 
         private void insertIntersectionPoint(gp_Pnt intersectionPoint, Segment seg1, Segment seg2)
