@@ -115,13 +115,13 @@ namespace Nortabex.OCCTools.Tools
 
             double eps = 1e-10;
             // Same-sign angles give a C shape, opposite signs an S shape; a product within 1e-10
-            // of zero is treated as a straight line.
+            // of zero is an S shape unless both angles are within 1e-10 of zero, which is a straight line.
             if (m_Alpha * m_Beta >= eps)
             {
                 m_ShapeType = BiarcShapeType.CShape;
                 m_Theta = m_Alpha;
             }
-            else if (m_Alpha * m_Beta < -eps)
+            else if (m_Alpha * m_Beta < -eps || Math.Abs(m_Alpha) >= eps || Math.Abs(m_Beta) >= eps)
             {
                 m_ShapeType = BiarcShapeType.SShape;
                 // Example: Alpha 0.2 and Beta -0.4 give Theta (0.6 + 0.4) / 2 = 0.5.
