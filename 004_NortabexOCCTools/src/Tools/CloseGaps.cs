@@ -26,7 +26,7 @@ namespace Nortabex.OCCTools.Tools
         /// <summary>
         /// One degree in radians (pi / 180); two directions closer than this count as collinear.
         /// </summary>
-        private double _angularTolerance = 0.000017453292519943295;
+        private double _angularTolerance = 0.017453292519943295;
 
         public enum ClosingError
         {
@@ -272,14 +272,14 @@ namespace Nortabex.OCCTools.Tools
             {
                 gp.gp_Vec temp = (new gp.gp_Vec(_endPointCurve1, curve1Tangent.Value(parameterArc1)));
                 temp.Normalize();
-                // Only X components are compared: the meeting point must lie ahead of curve1's end
+                // All components are compared: the meeting point must lie ahead of curve1's end
                 // and behind curve2's start along the tangents. A point behind would flip the sign
                 // of the component.
-                if (Math.Abs(_endTangentCurve1.X() - temp.X()) < 1e-8)
+                if (Math.Abs(_endTangentCurve1.X() - temp.X()) < 1e-8 && Math.Abs(_endTangentCurve1.Y() - temp.Y()) < 1e-8 && Math.Abs(_endTangentCurve1.Z() - temp.Z()) < 1e-8)
                 {
                     temp = (new gp.gp_Vec(curve2Tangent.Value(parameterArc2), _startPointCurve2));
                     temp.Normalize();
-                    if (Math.Abs(_startTangentCurve2.X() - temp.X()) < 1e-8)
+                    if (Math.Abs(_startTangentCurve2.X() - temp.X()) < 1e-8 && Math.Abs(_startTangentCurve2.Y() - temp.Y()) < 1e-8 && Math.Abs(_startTangentCurve2.Z() - temp.Z()) < 1e-8)
                     {
                         _currentClosedCurves = new List<GeomAdaptor.GeomAdaptor_Curve>();
                         _currentClosedCurves.Add(_currentCurve1);
