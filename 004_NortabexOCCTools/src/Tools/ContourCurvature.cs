@@ -74,7 +74,22 @@ namespace Nortabex.OCCTools.Tools
         public Settings Settings
         {
             get { return m_Settings; }
-            set { m_Settings = value; }
+            set
+            {
+                m_Settings = value;
+
+                try
+                {
+                    calculateCurvatures();
+                }
+                catch { }
+
+                try
+                {
+                    calcualateMinMax();
+                }
+                catch { }
+            }
         }
 
         //**********************************************
