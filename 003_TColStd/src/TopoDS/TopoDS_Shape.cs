@@ -48,6 +48,16 @@ public class TopoDS_Shape : IDisposable {
     return ret;
   }
 
+  public TopAbs.TopAbs_Orientation Orientation() {
+    TopAbs.TopAbs_Orientation ret = (TopAbs.TopAbs_Orientation)SWIG.OCCwrapCSharpPINVOKE.TopoDS_Shape_Orientation(swigCPtr);
+    return ret;
+  }
+
+  public TopLoc.TopLoc_Location Location() {
+    TopLoc.TopLoc_Location ret = new TopLoc.TopLoc_Location(SWIG.OCCwrapCSharpPINVOKE.TopoDS_Shape_Location(swigCPtr), true);
+    return ret;
+  }
+
   public TopoDS_Shape MakeCopy() {
     TopoDS_Shape ret = new TopoDS_Shape(SWIG.OCCwrapCSharpPINVOKE.TopoDS_Shape_MakeCopy(swigCPtr), true);
     return ret;

@@ -8,6 +8,7 @@ using TopoDS;
 using BRepBuilderAPI;
 using TopExp;
 using TopAbs;
+using TopLoc;
 using BRepAdaptor;
 using GeomAdaptor;
 using Adaptor3d;
@@ -118,9 +119,20 @@ namespace Nortabex.OCCTools.Tools
 
         public GeomAdaptor_Curve EdgeToGeomAdaptorCurve(TopoDS_Edge Edge)
         {
-            // The curve is taken from the edge adaptor without edge location or orientation being
-            // applied here.
+            // The curve is taken from the edge adaptor. An edge with a location or a reversed
+            // orientation gets a trimmed copy moved and reversed like the edge, so the edge's own
+            // curve is left as it is.
             GeomAdaptor_Curve Curve = new BRepAdaptor_Curve(Edge).Curve();
+            TopLoc_Location Location = Edge.Location();
+            bool Reversed = Edge.Orientation() == TopAbs_Orientation.TopAbs_REVERSED;
+            if (!Location.IsIdentity() || Reversed)
+            {
+                Geom_TrimmedCurve PlacedCurve = new Geom_TrimmedCurve(Curve.Curve(), Curve.FirstParameter(), Curve.LastParameter());
+                PlacedCurve.Transform(Location.Transformation());
+                if (Reversed)
+                    PlacedCurve.Reverse();
+                Curve = new GeomAdaptor_Curve(PlacedCurve, PlacedCurve.FirstParameter(), PlacedCurve.LastParameter());
+            }
             return Curve;
         }
 
