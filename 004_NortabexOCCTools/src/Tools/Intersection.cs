@@ -346,10 +346,10 @@ namespace Nortabex.OCCTools.Tools
 				bool curve1InElement = false;
 				bool curve2InElement = false;
 
-				// Parallel or collinear lines (angle at most 1e-6) never count as crossing.
+				// Parallel or collinear lines (angle within 1e-6 of 0 or pi) never count as crossing.
 				if (m_Curve1.GetCurveType() == GeomAbs_CurveType.GeomAbs_Line && m_Curve2.GetCurveType() == GeomAbs_CurveType.GeomAbs_Line)
 				{
-					if (m_Curve1.Line().Direction().Angle(m_Curve2.Line().Direction()) > 1e-6)
+					if (m_Curve1.Line().Direction().Angle(m_Curve2.Line().Direction()) > 1e-6 && m_Curve1.Line().Direction().Angle(m_Curve2.Line().Direction()) < Math.PI - 1e-6)
 					{
 						// Tolerances narrow the bounds here, so end-point hits are excluded from
 						// the in-element test.
