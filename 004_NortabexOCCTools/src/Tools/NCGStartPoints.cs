@@ -99,9 +99,13 @@ namespace Nortabex.OCCTools.Tools
 		/// </summary>
 		public List<double> RotationAngles
 		{
-			// Unlike the other results this getter does not trigger FindStartPoints, so it stays
-			// null until a calculation has run.
-			get{return m_RotationAngles;}
+			// Like the other results this getter triggers FindStartPoints when the stored results
+			// are not current.
+			get
+			{
+				if(!m_Calculated)FindStartPoints();
+				return m_RotationAngles;
+			}
 		}
 		#endregion
 
