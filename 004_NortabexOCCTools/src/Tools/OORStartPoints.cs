@@ -157,10 +157,13 @@ namespace Nortabex.OCCTools.Tools
 		/// <returns>Angle to the x-axis</returns>
 		public List<double> RotationAngles
 		{
-			// Unlike the other getters this one does not trigger the calculation, so it is null
-			// until StartPoints, Parameters, TangentialVectors or FindStartPoints has run.
+			// Like the other getters this one triggers the calculation when values are outdated.
 			get
 			{
+				if (!m_Calculated)
+				{
+					FindStartPoints();
+				}
 				return m_RotationAngles;
 			}
 		}
