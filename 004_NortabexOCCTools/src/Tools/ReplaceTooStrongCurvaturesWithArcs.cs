@@ -397,8 +397,10 @@ namespace Nortabex.OCCTools.Tools
                                     }
                                 }
 
-                                // Go through the curvature
-                                for (int j = 0; j < firstParameter - 2; j++)
+                                // Go through the curvature. Radius can hold an entry for every
+                                // point, so the loop also stops where the points end.
+                                int lastRadius = Math.Min(firstParameter, polyPnts.Count - 2);
+                                for (int j = 0; j < lastRadius; j++)
                                 {
                                     // A radius above -SmallestRadius is too strong. This includes
                                     // any positive radius, so outward bends are collected as well.
@@ -463,7 +465,7 @@ namespace Nortabex.OCCTools.Tools
                                                     polyPnts[j + 1]).Edge()).Curve());
 
                                             // if at the end, add the next one too.
-                                            if (j == firstParameter - 1)
+                                            if (j == lastRadius - 1)
                                                 m_ModifiedContour.Add(new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(polyPnts[j + 1],
                                                     polyPnts[j + 2]).Edge()).Curve());
                                         }
