@@ -262,6 +262,9 @@ namespace Nortabex.OCCTools.Tools
                                 if (m_TypeOfContour == TypeOfContour.Closed && !m_CompensationRight)
                                     m_PreRoundedContour = m_ToolColl.SetDirection(m_PreRoundedContour, new gp_Pnt(0.0, 0.0, 0.0), Direction.CW);
 
+                                else if (m_TypeOfContour == TypeOfContour.Closed && m_CompensationRight)
+                                    m_PreRoundedContour = m_ToolColl.SetDirection(m_PreRoundedContour, new gp_Pnt(0.0, 0.0, 0.0), Direction.CCW);
+
                                 else if (m_TypeOfContour == TypeOfContour.Open && m_CompensationRight)
                                     m_PreRoundedContour = m_ToolColl.ChangeDirection(m_PreRoundedContour);
 
