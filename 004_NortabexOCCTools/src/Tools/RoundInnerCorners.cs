@@ -275,11 +275,12 @@ namespace Nortabex.OCCTools.Tools
 
         private void DoRounding()
         {
-            // An undefined type runs no pass and leaves m_ModificationDone unchanged. In Round,
-            // that loop therefore ends only if the flag is already false.
+            // An undefined type runs no pass and clears m_ModificationDone, so the loop in Round
+            // ends.
             switch(m_TypeOfContour)
             {
                 case TypeOfContour.Undefined:
+                    m_ModificationDone = false;
                     break;
                 case TypeOfContour.Open:
                     DoProfileRounding();
@@ -500,6 +501,9 @@ namespace Nortabex.OCCTools.Tools
                     lastTime = (int)watch.ElapsedMilliseconds;
                     //rounding element list between start and end element. If distance of both elements is more than one element, they will not be connected.
                     //if segment is straight line or then no rounding is possible, the point ist insert to the new element list.
+                    // A trial arc above that could not be built has set the error; only the roundings
+                    // below decide it.
+                    m_Error = RoundingError.NoError;
                     for (int j = 0; j < startElrev.Count; j++)
                     {
                         // Only pairs that are still adjacent, or that wrap across the seam, are
@@ -771,6 +775,9 @@ namespace Nortabex.OCCTools.Tools
                     lastTime = (int)watch.ElapsedMilliseconds;
                     //rounding element list between start and end element. If distance of both elements is more than one element, they will not be connected.
                     //if segment is straight line or then no rounding is possible, the point ist insert to the new element list.
+                    // A trial arc above that could not be built has set the error; only the roundings
+                    // below decide it.
+                    m_Error = RoundingError.NoError;
                     for (int j = 0; j < startElrev.Count; j++)
                     {
                         if (endElrev[j] - startElrev[j] == 1 || endElrev[j] < startElrev[j])
