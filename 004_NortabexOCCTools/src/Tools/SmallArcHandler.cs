@@ -189,9 +189,9 @@ namespace Nortabex.OCCTools.Tools
                         {
                             angleToBase2 = angleToBase2 + 2 * Math.PI;
                         }
-                        // For counterclockwise arcs this gives start minus end, which is negative,
-                        // so the check against Math.PI below only applies to clockwise arcs.
-                        angleOfArc = angleToBase1 - angleToBase2;// the angle of the arc is now the difference between the two angles of the arc ends
+                        // The absolute difference gives the swept angle for both directions, so
+                        // the check against Math.PI below applies to clockwise and counterclockwise arcs.
+                        angleOfArc = Math.Abs(angleToBase1 - angleToBase2);// the angle of the arc is now the difference between the two angles of the arc ends
                          // && binds tighter than ||: an arc is replaced either when its radius is
                          // too small, or when it spans more than half a circle and its ends are
                          // closer than 2 * _smallestRadius, meaning no circle of that radius could
