@@ -176,7 +176,7 @@ namespace Nortabex.OCCTools.Tools
                         nonStraightPart = new List<gp_Pnt>();
                     }
                 }
-                else if (i - temp > 0)
+                else if (vec1.Angle(new gp_Vec(points[temp + 1], points[temp + 2])) < angtol)
                 {
                     if (nonStraightPart.Count > 0)
                     {
@@ -322,7 +322,7 @@ namespace Nortabex.OCCTools.Tools
                     double maxDist = 0;
                     // The loop stops before the point just added, so it checks the points of the
                     // run that was already accepted against the new chord.
-                    for (int j = 1; j < points.Count - 2; j++)
+                    for (int j = 1; j < points.Count - 1; j++)
                     {
                         double dist = tri.GetDistancePointLine(new Point3D(points[0].X(), points[0].Y(), points[0].Z()),
                             new Point3D(points[points.Count - 1].X(), points[points.Count - 1].Y(), points[points.Count - 1].Z()),
