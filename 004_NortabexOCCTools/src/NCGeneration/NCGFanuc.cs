@@ -198,14 +198,16 @@ namespace Nortabex.OCCTools.NCGeneration
                             i++;
                         }
                         break;
+                    default:
+                        m_ErrorOccured = true;
+                        break;
                 }
 
-                // Curve types other than line, circle and spline write nothing, but they still
-                // produce an empty line here. The break is "\r\n" like the header rows on any platform.
+                // The break is "\r\n" like the header rows on any platform.
                 sb.Append("\r\n");
 
-                // Returns null as soon as a circle has no usable direction; the partly built text
-                // is thrown away.
+                // Returns null as soon as a circle has no usable direction, or a curve is not a
+                // line, circle or spline; the partly built text is thrown away.
                 if (m_ErrorOccured == true) { return null; }
             }
             return sb.ToString();
