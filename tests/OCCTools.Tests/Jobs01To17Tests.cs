@@ -126,6 +126,11 @@ namespace OCCTools.Tests
             var back = conv.ShapesToGeomAdaptorCurves(conv.GeomAdaptorCurvesToShapes(Slot()));
             Assert.Equal(4, back.Count);
             Assert.Equal(SlotLength, Length(back), 6);
+            // A moved edge gives its curve where the edge lies.
+            var up = new gp_Trsf();
+            up.SetTranslation(new gp_Vec(0, 0, 5));
+            var moved = conv.ShapeToGeomAdaptorCurves(new BRepBuilderAPI.BRepBuilderAPI_Transform(conv.GeomAdaptorCurveToShape(Line(0, 0, 10, 0)), up, false).Shape());
+            Assert.Equal(5, Start(moved[0]).Z(), 9);
             var c2d = conv.GeomAdaptorCurveToGeom2DAdaptorCurve(Line(1, 2, 4, 6));
             Assert.Equal(5, c2d.LastParameter() - c2d.FirstParameter(), 6);
             Assert.All(conv.GeomAdaptorsToGeom2D(Slot()), Assert.NotNull);
@@ -321,6 +326,8 @@ namespace OCCTools.Tests
             Assert.Equal(2, spline.InCurveIntersectionPoints.Count);
             Assert.All(spline.InCurveIntersectionPoints, p => Assert.Equal(2, p.Y(), 6));
             Assert.Equal(2, new BentleyOttmanPolylineIntersection(Points(0, 0, 10, 10, 20, 0), Points(0, 5, 20, 5)).Intersections.Count);
+            // A long segment reaching past both ends of the other chain's segment still crosses it.
+            Assert.Single(new BentleyOttmanPolylineIntersection(Points(0, 0, 100, 10, 200, 0), Points(40, -5, 60, 20)).Intersections);
             // A reversed arc (-240..60 degrees on a clockwise circle) still meets the line x=0 at the top.
             var reversed = new Intersection(Line(0, -30, 0, 30), Gatc.ChangeDirection(Arc(0, 0, 20, -60, 240)));
             At(0, 20, Assert.Single(reversed.InCurveIntersectionPoints));

@@ -213,6 +213,24 @@ public class ArcReplacementTests {
   }
 
   [Fact]
+  public void ChainOfShortLinesBendingTooTightlyIsReplacedWithoutGaps() {
+    // Short lines turning 0.05 degrees each, then 0.001 degrees each, between two arcs.
+    var c = new List<GeomAdaptor_Curve> { Arc(0, 5, 5 * Math.Sin(-Math.PI / 18), 5 - 5 * Math.Cos(Math.PI / 18), 0, 0, true) };
+    double a = 0;
+    var p = P(0, 0);
+    foreach (var turn in new[] { 0, -0.05, -0.05, -0.05, -0.001, -0.001, -0.001, -0.001 }) {
+      a += turn * Math.PI / 180;
+      var q = P(p.X() + 0.001 * Math.Cos(a), p.Y() + 0.001 * Math.Sin(a));
+      c.Add(Line(p.X(), p.Y(), q.X(), q.Y()));
+      p = q;
+    }
+    c.Add(Arc(p.X(), p.Y() + 5, p.X(), p.Y(), p.X() + 5, p.Y() + 5, true));
+    var rp = new ReplaceTooStrongCurvaturesWithArcs(c, 3, TypeOfContour.Open);
+    Assert.True(rp.ModificationDone);
+    Assert.False(new SortContour(rp.ModifiedContour, TypeOfContour.Open).HasGaps);
+  }
+
+  [Fact]
   public void CounterClockwiseOrLargeArcsStay() {
     Assert.False(new ReplaceTooStrongCurvaturesWithArcs(Bump(true), 3, TypeOfContour.Closed).ModificationDone);
     Assert.False(new ReplaceTooStrongCurvaturesWithArcs(Bump(false), 1.5, TypeOfContour.Closed).ModificationDone);
@@ -338,6 +356,9 @@ public class SimulationTests {
     var simple = th.GetSimplifiedDistortedProfile();
     Assert.Equal(2, simple.Count);
     Assert.All(simple, c => Assert.Equal(GeomAbs_CurveType.GeomAbs_Line, c.GetCurveType()));
+    // A rounded crest comes back as arcs, not as its sampled chords.
+    var crest = new ThreadDistortionHandler(new List<GeomAdaptor_Curve> { Line(-2, 0, -1, 0), Arc(0, 0, -1, 0, 1, 0, false), Line(1, 0, 2, 0) }, 20, 2, 300, false);
+    Assert.Contains(crest.GetSimplifiedDistortedProfile(), Near.Circle);
   }
 
   [Fact]

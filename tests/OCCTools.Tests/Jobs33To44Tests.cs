@@ -187,6 +187,12 @@ namespace OCCTools.Tests
                 "Profile 100 C 4,11-7,14", "Profile 100 C 7,14-10,17", "Profile 100 L 10,17-20,17", "LiftUp -1 L 20,17-20,-30" }, Describe(v.NCCurves));
             Assert.Equal(new[] { "N50 G42*", "N60 G00 Z0.00 X11.00*", "N70 G01 Z4.00 X11.00 F100*", "N80 G03 Z7.00 X14.00 R3.00*" },
                 Blocks(new NCProfileWheelHeidenhain("P", v.NCCurves, true, false) { DecimalPlaces = 2 }.CreateNcCode()).Skip(5).Take(4));
+            // From right to left, a vertical right end is approached from one radius above it.
+            var profile = Profile();
+            profile.Add(Line(20, 16, 20, 30));
+            var back = new ProfileWheelVerifier(2, true, -30, false, true, 100, profile, Dresser(), ControlUnitType.Heidenhain);
+            back.Verify();
+            Assert.Equal("RadiusCorrection 100 L 20,32-20,31", Describe(back.NCCurves)[1]);
         }
 
         [Fact]
@@ -474,6 +480,8 @@ namespace OCCTools.Tests
             Valid(prism, TopAbs_ShapeEnum.TopAbs_SOLID);
             Assert.Equal(new double[] { 0, 10, -3, 20, 15, 5 }, Bounds(prism));
             Assert.Equal(6, Count(prism, TopAbs_ShapeEnum.TopAbs_FACE));
+            Assert.Null(GrphCollection.MakePrismSolid(Edges(Line(0, 0, 10, 0), Line(10, 0, 10, 5)), true, 3, 5));
+            Assert.Null(GrphCollection.MakeRevolSolid(Edges(Line(0, -1, 10, -1)), true, true));
             var ring = GrphCollection.MakePrismFace(Edges(Slot().ToArray()), false, 0);
             Assert.Equal(1, Count(ring, TopAbs_ShapeEnum.TopAbs_FACE));
             Assert.Equal(new double[] { -20, -20, 0, 20, 20, 0 }, Bounds(ring));
