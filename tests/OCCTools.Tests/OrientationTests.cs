@@ -7,11 +7,11 @@ using Nortabex.OCCTools.Collections;
 using Nortabex.OCCTools.NCGeneration;
 using Nortabex.OCCTools.Tools;
 using Xunit;
-using static OCCTools.Tests.Jobs18To32Input;
+using static OCCTools.Tests.GrindingInput;
 
 namespace OCCTools.Tests {
 
-// Contour orientation (issue 12), seen from the origin in the XY plane.
+// Contour orientation, seen from the origin in the XY plane.
 public class OrientationTests {
   static readonly GeomAdaptorToolCollection Tc = new GeomAdaptorToolCollection();
 
@@ -28,12 +28,12 @@ public class OrientationTests {
 
   [Fact]
   public void SetDirectionGivesTheAskedSenseAndSortingReportsTheClosingGap() {
-    foreach (var c in new[] { Jobs01To17Input.Slot(), Polygon(-5, -5, 15, -5, 15, 5, 5, 5, 5, 15, -5, 15) })
+    foreach (var c in new[] { ContourInput.Slot(), Polygon(-5, -5, 15, -5, 15, 5, 5, 5, 5, 15, -5, 15) })
       foreach (var input in new[] { c, Tc.ChangeDirection(c) }) {
         Assert.True(Area(Tc.SetDirection(input, P(0, 0), Direction.CCW)) > 0);
         Assert.True(Area(Tc.SetDirection(input, P(0, 0), Direction.CW)) < 0);
       }
-    var gap = Jobs01To17Input.Slot();
+    var gap = ContourInput.Slot();
     gap[0] = Line(-5, -5, 4, -5);
     var sort = new SortContour(gap, TypeOfContour.Closed);
     Assert.True(sort.HasGaps);

@@ -10,13 +10,13 @@ using Nortabex.OCCTools.Diagnostic;
 using Nortabex.OCCTools.Profiling;
 using Nortabex.OCCTools.Tools;
 using Xunit;
-using A = OCCTools.Tests.Jobs01To17Input;
-using B = OCCTools.Tests.Jobs18To32Input;
+using A = OCCTools.Tests.ContourInput;
+using B = OCCTools.Tests.GrindingInput;
 
 namespace OCCTools.Tests
 {
-    // Issue 13, items 9-15 (item 13 is held by the corrected Fanuc table in Jobs33To44Tests).
-    public class Slips13bTests
+    // Contact, contour export, offset, spline rounding, purge and scaling details.
+    public class ToolDetailTests
     {
         [Fact]
         public void ContactFindsArcsTouchingFromInsideInBothOrders()

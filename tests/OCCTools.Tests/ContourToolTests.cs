@@ -11,11 +11,11 @@ using Nortabex.OCCTools.Diagnostic;
 using Nortabex.OCCTools.Tools;
 using TopoDS;
 using Xunit;
-using static OCCTools.Tests.Jobs01To17Input;
+using static OCCTools.Tests.ContourInput;
 
 namespace OCCTools.Tests
 {
-    public class Jobs01To17Tests
+    public class ContourToolTests
     {
         static readonly GeomAdaptorToolCollection Gatc = new GeomAdaptorToolCollection();
         static gp_Pnt Start(GeomAdaptor_Curve c) => c.Value(c.FirstParameter());
@@ -24,7 +24,7 @@ namespace OCCTools.Tests
         static readonly double SlotLength = 20 + 10 * Math.PI;
 
         [Fact]
-        public void J01_Settings_DrawingPlaneSetsSketchPlane()
+        public void Settings_DrawingPlaneSetsSketchPlane()
         {
             var s = new Settings();
             Assert.Equal(1e-6, s.Tolerance);
@@ -38,7 +38,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J02_ContourQueries_OnClosedSlot()
+        public void ContourQueries_OnClosedSlot()
         {
             var slot = Slot();
             Assert.True(Gatc.ContourClosed(slot, TypeOfContour.Closed));
@@ -55,7 +55,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J02_ContourClosed_ReportsOpenEndsAndBowtie()
+        public void ContourClosed_ReportsOpenEndsAndBowtie()
         {
             var failures = new List<gp_Pnt>();
             var open = Open();
@@ -72,7 +72,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J03_ContourEditing_ReverseRotateSplitJoin()
+        public void ContourEditing_ReverseRotateSplitJoin()
         {
             var reversed = Gatc.ChangeDirection(Slot());
             At(-5, -5, Start(reversed[0])); At(5, -5, Start(reversed[3]));
@@ -91,7 +91,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J04_PointHelpers_CircumCircleStringsDuplicates()
+        public void PointHelpers_CircumCircleStringsDuplicates()
         {
             var g = new gpToolCollection();
             At(5, 0, g.GetMidPoint(new gp_Pnt(0, 0, 0), new gp_Pnt(10, 0, 0)));
@@ -105,7 +105,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J05_MakeSplineAndTopoDSHelpers()
+        public void MakeSplineAndTopoDSHelpers()
         {
             var spline = Spline();
             Assert.Equal(GeomAbs_CurveType.GeomAbs_BSplineCurve, spline.GetCurveType());
@@ -120,7 +120,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J06_Converter_ShapeCurveAnd2D()
+        public void Converter_ShapeCurveAnd2D()
         {
             var conv = new Converter();
             var back = conv.ShapesToGeomAdaptorCurves(conv.GeomAdaptorCurvesToShapes(Slot()));
@@ -137,7 +137,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J07_Intersection_LineLineAndLineArc()
+        public void Intersection_LineLineAndLineArc()
         {
             var cross = new Intersection(Line(-5, -5, 5, 5), Line(-5, 5, 5, -5));
             Assert.Single(cross.IntersectionPoints);
@@ -151,7 +151,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J08_Contact_TangentLineAndArcs()
+        public void Contact_TangentLineAndArcs()
         {
             var contact = new Contact();
             Assert.True(contact.GetContact(Line(-10, 5, 10, 5), Arc(0, 0, 5, 0, 180)));
@@ -170,7 +170,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J09_SortContour_ChainsAndReverses()
+        public void SortContour_ChainsAndReverses()
         {
             var s = Slot();
             var shuffled = new List<GeomAdaptor_Curve> { s[2], Gatc.ChangeDirection(s[0]), s[3], s[1] };
@@ -185,7 +185,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J09_SortContour_GapsAndEmpty()
+        public void SortContour_GapsAndEmpty()
         {
             var gap = new SortContour(new List<GeomAdaptor_Curve> { Line(0, 0, 10, 0), Line(10, 1, 0, 1) }, TypeOfContour.Closed);
             Assert.True(gap.HasGaps);
@@ -196,7 +196,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J10_CloseGaps_ClosesSquareWithGaps()
+        public void CloseGaps_ClosesSquareWithGaps()
         {
             var curves = new List<GeomAdaptor_Curve> { Line(0, 0, 9, 0), Line(10, 1, 10, 10), Line(10, 10, 0, 10), Line(0, 10, 0, 0) };
             var close = new CloseGaps(curves);
@@ -206,7 +206,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J10_CloseGaps_ErrorValues()
+        public void CloseGaps_ErrorValues()
         {
             Assert.Equal(CloseGaps.ClosingError.NoGapsFound, new CloseGaps(Slot()).Error);
             var pair = new CloseGaps(Line(0, 0, 10, 0), Line(12, 1, 20, 5));
@@ -218,7 +218,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J11_SplitToPoints_LineArcAndAngles()
+        public void SplitToPoints_LineArcAndAngles()
         {
             var split = new SplitToPoints(Line(0, 0, 10, 0), 0.01, 1.0);
             Assert.True(split.Points.Count >= 11);
@@ -232,7 +232,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J12_SplineToArcsAndLines_WithinAccuracy()
+        public void SplineToArcsAndLines_WithinAccuracy()
         {
             var spline = Spline();
             var conv = new ConverterSplineToArcsAndLines(spline, 0.01);
@@ -254,7 +254,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J13_PlanarPointSetFairing_SmoothsZigZag()
+        public void PlanarPointSetFairing_SmoothsZigZag()
         {
             var pts = new List<gp_Pnt>();
             for (int i = 0; i <= 20; i++) pts.Add(new gp_Pnt(i, i % 2 == 0 ? 0.05 : -0.05, 0));
@@ -270,7 +270,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J14_Scaling_DoublesSlot()
+        public void Scaling_DoublesSlot()
         {
             var scaled = new Scaling(Slot(), 2);
             Assert.Equal(Scaling.ScalingError.NoError, scaled.Error);
@@ -283,7 +283,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J15_Curvature_OfSlotPolylineAndSpline()
+        public void Curvature_OfSlotPolylineAndSpline()
         {
             var cc = new ContourCurvature(Slot(), false);
             Assert.Equal(new[] { 0, 0, 0.2, 0.2, 0, 0, 0.2, 0.2 }, cc.Curvatures.Select(k => Math.Round(k, 9)));
@@ -303,7 +303,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J02_J04_J05_NullAndThrowRules()
+        public void NullAndThrowRules()
         {
             Assert.Null(Gatc.IntersectionPlaneLine(new gp_Pln(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), new gp_Lin(new gp_Pnt(0, 0, 1), new gp_Dir(1, 0, 0))));
             At(0, 1, Gatc.IntersectionPlaneLine(new gp_Pln(new gp_Pnt(0, 0, 0), new gp_Dir(1, 0, 0)), new gp_Lin(new gp_Pnt(5, 1, 0), new gp_Dir(-1, 0, 0))));
@@ -317,7 +317,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J07_Intersection_ContactRule()
+        public void Intersection_ContactRule()
         {
             Assert.Equal(3, new Intersection(Line(-10, 5, 10, 5), Arc(0, 0, 5, 0, 180)).IntersectionPoints.Count);
             var without = new Intersection(Line(-10, 5, 10, 5), Arc(0, 0, 5, 0, 180), true);
@@ -334,13 +334,13 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J10_CloseGaps_NullCurveIsUnknownError()
+        public void CloseGaps_NullCurveIsUnknownError()
         {
             Assert.Equal(CloseGaps.ClosingError.UnknowError, new CloseGaps(new List<GeomAdaptor_Curve> { null, Line(0, 0, 1, 0) }).Error);
         }
 
         [Fact]
-        public void J11_J12_DiscretisationRules()
+        public void DiscretisationRules()
         {
             Assert.Empty(new SplitToPoints((List<GeomAdaptor_Curve>)null, 0.01, 1).Points);
             var slot = new SplitToPoints(Slot(), 0.01, 1);
@@ -357,7 +357,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J13_PlanarPointSetFairing_ClosedContoursAndErrors()
+        public void PlanarPointSetFairing_ClosedContoursAndErrors()
         {
             var rnd = new Random(1);
             foreach (int n in new[] { 30, 900 })
@@ -379,7 +379,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J15_CurvatureRules()
+        public void CurvatureRules()
         {
             Assert.ThrowsAny<ArgumentException>(() => new PolylineCurvature().CalculateCurvature(new List<gp_Pnt>()));
             var sc = new SplineCurvature(new List<GeomAdaptor_Curve> { Spline() });
@@ -389,7 +389,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J16_Comparison_OffsetSlotDeviation()
+        public void Comparison_OffsetSlotDeviation()
         {
             var nominal = Slot();
             var actual = new List<GeomAdaptor_Curve> { Line(-5, -5.1, 5, -5.1), Arc(5, 0, 5.1, -90, 90), Line(5, 5.1, -5, 5.1), Arc(-5, 0, 5.1, 90, 270) };
@@ -401,7 +401,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J16_ImportDxf_ReadsLinesAndArcs()
+        public void ImportDxf_ReadsLinesAndArcs()
         {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, "0\nSECTION\n2\nENTITIES\n0\nLINE\n10\n0\n20\n0\n11\n10\n21\n0\n0\nARC\n10\n10\n20\n5\n40\n5\n50\n270\n51\n90\n0\nENDSEC\n0\nEOF\n");
@@ -419,7 +419,7 @@ namespace OCCTools.Tests
         }
 
         [Fact]
-        public void J17_ExportContourData_WritesBlocks()
+        public void ExportContourData_WritesBlocks()
         {
             string path = Path.GetTempFileName();
             var contour = Slot();

@@ -8,7 +8,7 @@ using Nortabex.OCCTools;
 using Nortabex.OCCTools.Tools;
 using Nortabex.OCCTools.Profiling;
 using Xunit;
-using static OCCTools.Tests.Jobs18To32Input;
+using static OCCTools.Tests.GrindingInput;
 
 namespace OCCTools.Tests {
 

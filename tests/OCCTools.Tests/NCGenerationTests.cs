@@ -12,11 +12,11 @@ using Nortabex.ToolCollection.TCGrinding;
 using TopAbs;
 using TopoDS;
 using Xunit;
-using static OCCTools.Tests.Jobs33To44Input;
+using static OCCTools.Tests.NCGenerationInput;
 
 namespace OCCTools.Tests
 {
-    // J33 NC curve list and its XML.
+    // NC curve list and its XML.
     public class NCCurveListTests
     {
         [Fact]
@@ -71,7 +71,7 @@ namespace OCCTools.Tests
         }
     }
 
-    // J34 verify and rearrange a non-circular contour.
+    // Verify and rearrange a non-circular contour.
     public class OORVerifierTests
     {
         static OORVerifier Verified(bool rotationCcw, ControlUnitType control = ControlUnitType.Heidenhain)
@@ -144,7 +144,7 @@ namespace OCCTools.Tests
         }
     }
 
-    // J35 profile-wheel verifier, J40 its NC programs.
+    // Profile-wheel verifier and its NC programs.
     public class ProfileWheelTests
     {
         static ProfileWheelVerifier Verified(List<GeomAdaptor_Curve> profile, Nortabex.OCCTools.Profiling.ProfilingTool dresser = null)
@@ -234,7 +234,7 @@ namespace OCCTools.Tests
         }
     }
 
-    // J36/J37 workpiece verifiers, J41 their NC programs.
+    // Workpiece verifiers and their NC programs.
     public class WorkpieceProfileTests
     {
         static WorkpieceProfileVerifierLoop Loop(double safety = 30, double prePosition = 20, bool external = true)
@@ -309,7 +309,7 @@ namespace OCCTools.Tests
         }
     }
 
-    // J38/J39 non-circular programs, J42 block formatting.
+    // Non-circular programs and block formatting.
     public class NCProgramTests
     {
         static readonly string[] FanucTable = { "$NAME=P", "$MODE=OD", "$UNIT=METR", "$WHEEL=200.0000", "$SPEED=100.0", "$FILE=0", "$DIST=RPM", "/x\t\ty\t\tb\t\teNx\t\teNy\t\tcomment",
@@ -403,7 +403,7 @@ namespace OCCTools.Tests
         }
     }
 
-    // J43 tool outline shapes, J44 contour solids.
+    // Tool outline shapes and contour solids.
     public class GraphicTests
     {
         static void Valid(TopoDS_Shape shape, TopAbs_ShapeEnum type)

@@ -16,8 +16,8 @@ using TopoDS;
 
 namespace OCCTools.Tests
 {
-    /// <summary>Curves and shapes in the XY plane for the J33-J44 tests.</summary>
-    internal static class Jobs33To44Input
+    /// <summary>Curves and shapes in the XY plane for the NC generation and graphic tests.</summary>
+    internal static class NCGenerationInput
     {
         public static GeomAdaptor_Curve Line(double x1, double y1, double x2, double y2)
         {

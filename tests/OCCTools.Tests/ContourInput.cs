@@ -8,8 +8,8 @@ using Nortabex.OCCTools.Collections;
 
 namespace OCCTools.Tests
 {
-    /// <summary>Input contours in the XY plane for the J01-J17 tests.</summary>
-    static class Jobs01To17Input
+    /// <summary>Input contours in the XY plane for the contour tool tests.</summary>
+    static class ContourInput
     {
         public static GeomAdaptor_Curve Line(double x1, double y1, double x2, double y2) =>
             new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(new gp_Pnt(x1, y1, 0), new gp_Pnt(x2, y2, 0)).Edge()).Curve();

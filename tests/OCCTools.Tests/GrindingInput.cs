@@ -6,8 +6,8 @@ using gp;
 
 namespace OCCTools.Tests {
 
-// Input for J18–J32: lines, arcs, splines and contours in the XY plane.
-static class Jobs18To32Input {
+// Input for the rounding and grinding tool tests: lines, arcs, splines and contours in the XY plane.
+static class GrindingInput {
   public static gp_Pnt P(double x, double y) { return new gp_Pnt(x, y, 0); }
 
   public static GeomAdaptor_Curve Line(double x1, double y1, double x2, double y2) {

@@ -10,12 +10,12 @@ using Nortabex.OCCTools;
 using Nortabex.OCCTools.Collections;
 using Nortabex.OCCTools.Tools;
 using Xunit;
-using static OCCTools.Tests.Jobs01To17Input;
+using static OCCTools.Tests.ContourInput;
 
 namespace OCCTools.Tests
 {
-    // Issue 13, items 1-8: collections, closed-contour check and splitting.
-    public class Slips13aTests
+    // Collections, closed-contour check and splitting.
+    public class CollectionAndSplittingTests
     {
         static readonly GeomAdaptorToolCollection Gatc = new GeomAdaptorToolCollection();
         static void At(double x, double y, gp_Pnt p) { Assert.Equal(x, p.X(), 6); Assert.Equal(y, p.Y(), 6); }
@@ -44,7 +44,7 @@ namespace OCCTools.Tests
             At(-10, 0, min); At(10, 0, max);
             Gatc.GetYMaxMinPoint(new List<GeomAdaptor_Curve> { Arc(0, 0, 5, -10, 190) }, out min, out max);
             At(0, 5, max);
-            Gatc.GetXMaxMinPoint(new List<GeomAdaptor_Curve> { Jobs33To44Input.Spline(0, 0, 5, 5, 0, 10) }, out min, out max);
+            Gatc.GetXMaxMinPoint(new List<GeomAdaptor_Curve> { NCGenerationInput.Spline(0, 0, 5, 5, 0, 10) }, out min, out max);
             At(5, 5, max);
         }
 
@@ -74,9 +74,9 @@ namespace OCCTools.Tests
             double c = Math.Cos(Math.PI / 8), s = Math.Sin(Math.PI / 8), h = Math.Sqrt(0.5);
             var tangents = new List<gp_Vec>();
             var shapes = new List<TopoDS.TopoDS_Shape>();
-            Gatc.SplitSplineToPoints_Angle(Jobs33To44Input.Spline(1, 0, c, s, h, h, s, c, 0, 1), 0.1, ref tangents, ref shapes);
+            Gatc.SplitSplineToPoints_Angle(NCGenerationInput.Spline(1, 0, c, s, h, h, s, c, 0, 1), 0.1, ref tangents, ref shapes);
             for (int i = 1; i < tangents.Count; i++) Assert.True(tangents[i - 1].Angle(tangents[i]) <= 0.1);
-            var points = new SplitToPoints(Jobs01To17Input.Spline(), 0.001, 1).Points;
+            var points = new SplitToPoints(ContourInput.Spline(), 0.001, 1).Points;
             for (int i = 1; i < points.Count; i++) Assert.True(points[i - 1].Distance(points[i]) <= 1 + 1e-9);
         }
 
