@@ -76,9 +76,10 @@ namespace Nortabex.OCCTools.Tools
                 {
                     // A long-chain segment whose X range overlaps this segment's X range is pulled
                     // into the local test group.
-                    if (m_Segments[m_SegmentID[e]].LeftEndPoint.X() <= intersectionSegments[s].RightEndPoint.X() && m_Segments[m_SegmentID[e]].RightEndPoint.X() >= intersectionSegments[s].LeftEndPoint.X())
+                    Segment longSegment = m_Segments[m_SegmentID[e]];
+                    if (longSegment.LeftEndPoint.X() <= intersectionSegments[s].RightEndPoint.X() && longSegment.RightEndPoint.X() >= intersectionSegments[s].LeftEndPoint.X())
                     {
-                        if (ib.IndexOf(m_Segments[m_SegmentID[e]]) == -1) ib.Add(m_Segments[m_SegmentID[e]]);
+                        if (ib.IndexOf(longSegment) == -1) ib.Add(longSegment);
                     }
                     if (m_EQ[e].X() > intersectionSegments[s].RightEndPoint.X()) break;
                 }
@@ -342,7 +343,7 @@ namespace Nortabex.OCCTools.Tools
                             {
                                 // A crossing already queued within 1e-12 is not queued again, so
                                 // it is reported only once.
-                                if (tmpIntersectionList.FirstOrDefault((e) => e.IntersectionPoint.IsEqual(intersectionPnt, 1e-12)) == null)
+                                if (!isQueued(intersectionPnt))
                                     insertIntersectionPoint(intersectionPnt, segPrev, segNext);
                             }
                         }
@@ -374,7 +375,7 @@ namespace Nortabex.OCCTools.Tools
                             gp_Pnt intersectionPnt = calculateIntersection(segPrev, m_SL[index1]);
                             if (intersectionPnt != null)
                             {
-                                if (tmpIntersectionList.FirstOrDefault((e) => e.IntersectionPoint.IsEqual(intersectionPnt, 1e-12)) == null)
+                                if (!isQueued(intersectionPnt))
                                     insertIntersectionPoint(intersectionPnt, segPrev, m_SL[index1]);
                             }
                         }
@@ -383,7 +384,7 @@ namespace Nortabex.OCCTools.Tools
                             gp_Pnt intersectionPnt = calculateIntersection(segNext, m_SL[index2]);
                             if (intersectionPnt != null)
                             {
-                                if (tmpIntersectionList.FirstOrDefault((e) => e.IntersectionPoint.IsEqual(intersectionPnt, 1e-12)) == null)
+                                if (!isQueued(intersectionPnt))
                                     insertIntersectionPoint(intersectionPnt, segNext, m_SL[index2]);
                             }
                         }
@@ -420,6 +421,15 @@ namespace Nortabex.OCCTools.Tools
                 if (intersection.InCurveIntersectionPoints.Count > 0) return intersection.InCurveIntersectionPoints[0];
             }
             return null;
+        }
+
+        /// <summary>
+        /// True when a crossing within 1e-12 of the point has been queued before, whether or not
+        /// it has been processed yet.
+        /// </summary>
+        private bool isQueued(gp_Pnt intersectionPoint)
+        {
+            return tmpIntersectionList.Any((e) => e.IntersectionPoint.IsEqual(intersectionPoint, 1e-12));
         }
 
         private double yAtX(Segment seg, double x)

@@ -53,6 +53,11 @@ namespace Nortabex.OCCTools.Tools
             m_Contour = new SortContour(Contour, TypeOfContour.Closed).SortedContour;
             m_Contour = m_ToolCollection.SetDirection(m_Contour, new gp_Pnt(0, 0, 0), Direction.CCW);
 
+            calculate();
+        }
+
+        private void calculate()
+        {
             // Any exception here is swallowed, so the lists may be partly filled or null when this
             // step fails.
             try
@@ -77,18 +82,7 @@ namespace Nortabex.OCCTools.Tools
             set
             {
                 m_Settings = value;
-
-                try
-                {
-                    calculateCurvatures();
-                }
-                catch { }
-
-                try
-                {
-                    calcualateMinMax();
-                }
-                catch { }
+                calculate();
             }
         }
 
