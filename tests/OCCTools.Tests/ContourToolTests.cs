@@ -88,6 +88,14 @@ namespace OCCTools.Tests
             At(-4, -3, Start(moved[0]));
             var first = Gatc.SetFirstElementToIndex(Slot(), 2);
             At(5, 5, Start(first[0]));
+            // A start point 5e-5 off the first line is found on it, but too far off to split it.
+            At(-5, -5, Start(Gatc.SetFirstElementWithStartPoint(Slot(), new gp_Pnt(0, -5.00005, 0))[0]));
+            // The turning sense is taken about the given point, here the centre of a moved slot.
+            var far = Gatc.TranslateCurves(Slot(), new gp_Vec(100, 100, 0));
+            At(95, 105, End(Gatc.SetDirection(far, new gp_Pnt(100, 100, 0), Direction.CW)[0]));
+            At(105, 95, End(Gatc.SetDirection(far, new gp_Pnt(100, 100, 0), Direction.CCW)[0]));
+            // An arc of nearly a full turn is no small arc, though its ends are close.
+            Assert.Equal(GeomAbs_CurveType.GeomAbs_Circle, Gatc.EliminateSmallArcs(new List<GeomAdaptor_Curve> { Arc(0, 0, 10, 0, 359.99) })[0].GetCurveType());
         }
 
         [Fact]
@@ -331,6 +339,8 @@ namespace OCCTools.Tests
             // A reversed arc (-240..60 degrees on a clockwise circle) still meets the line x=0 at the top.
             var reversed = new Intersection(Line(0, -30, 0, 30), Gatc.ChangeDirection(Arc(0, 0, 20, -60, 240)));
             At(0, 20, Assert.Single(reversed.InCurveIntersectionPoints));
+            // A touch at the arc's end stays a contact after the line's other crossing, which lies beyond it.
+            Assert.True(new Intersection(Line(7, 0, 10, 0), Arc(5, 0, 5, 0, 180), true).HasContact);
         }
 
         [Fact]
@@ -373,6 +383,10 @@ namespace OCCTools.Tests
                 Assert.Equal(n + 1, fair.FairedPoints.Count);
                 Assert.All(fair.FairedPoints, p => Assert.InRange(p.Distance(new gp_Pnt(0, 0, 0)), 9.99, 10.01));
             }
+            // A fair circle whose padded points just pass the equation limit keeps its points.
+            var circle = new List<gp_Pnt>();
+            for (int i = 0; i < 380; i++) circle.Add(new gp_Pnt(10 * Math.Cos(i * 2 * Math.PI / 380), 10 * Math.Sin(i * 2 * Math.PI / 380), 0));
+            Assert.All(new PlanarPointSetFairing(circle, new gp_Vec(0, 1, 0), new gp_Vec(0, 1, 0), 0.001, 20, true).DisplacementDistances, d => Assert.True(d < 1e-7));
             var zero = new PlanarPointSetFairing(Points(0, 0, 1, 0, 2, 0, 3, 0), new gp_Vec(0, 0, 0), new gp_Vec(1, 0, 0), 0.001, 5, false);
             Assert.Equal(PlanarPointSetFairing.ErrorTypes.UnknownError, zero.Error);
             Assert.ThrowsAny<ArgumentException>(() => new PlanarPointSetFairing(new List<gp_Pnt>(), new gp_Vec(1, 0, 0), new gp_Vec(1, 0, 0), 0.001, 5, true));

@@ -184,6 +184,12 @@ public class RoundingTests {
     tooBig.Round();
     Assert.Equal(RoundCorners.RoundingError.RoundingFailed, tooBig.Error);
     Assert.Empty(tooBig.RoundedContour);
+    Assert.False(tooBig.ModificationDone);
+    // A tangential joint is left as it is.
+    var straight = new RoundCorners(Line(0, 0, 10, 0), Line(10, 0, 20, 0), 2);
+    straight.Round();
+    Assert.Equal(RoundCorners.RoundingError.NoError, straight.Error);
+    Assert.False(straight.ModificationDone);
   }
 }
 
@@ -246,6 +252,10 @@ public class ArcReplacementTests {
     var s = new List<GeomAdaptor_Curve> { spline };
     Assert.True(Dist(s, Start(arc)) < 1e-6 && Dist(s, End(arc)) < 1e-6);
     Assert.Single(rs.ReplacedPartsCurves);
+    // The arc may leave the spline at its very end.
+    var hook = new RoundSpline(1, Spline(0, 0, 5, 0, 6, 1, 6.1, 1));
+    Assert.Equal(RoundSpline.RoundingError.NoError, hook.Error);
+    Near.Pnt(6.1, 1, End(hook.RoundedSplineCurves.Last()));
   }
 
   [Fact]
@@ -368,6 +378,12 @@ public class SimulationTests {
     Assert.Equal(th.Profile.Count, d.Count);
     Assert.All(d, p => Assert.True(Dist(Thread(), p) < 0.01));
     Assert.Equal(2, th.GetSimplifiedDistortedProfile().Count);
+    // A smooth bump comes back as arcs that keep to the distorted points.
+    var bump = new AdvancedThreadDistortionHandler(new List<GeomAdaptor_Curve> { Line(-3, 0, -1, 0), Arc(-1, 1, -1, 0, 0, 1, true),
+      Arc(1, 1, 0, 1, 2, 1, false), Arc(3, 1, 2, 1, 3, 0, true), Line(3, 0, 5, 0) }, 20, 2, false);
+    var simple = bump.GetSimplifiedDistortedProfile();
+    Assert.Contains(simple, Near.Circle);
+    Assert.All(bump.GetDistortedProfile(), p => Assert.True(Dist(simple, p) < 0.0005));
   }
 }
 
@@ -414,6 +430,14 @@ public class DressingTests {
     var c = v.GetDresserContacts(P(5, 0), new gp_Vec(0, -1, 0)).Single();
     Assert.IsType<ContactElementCorner>(c);
     Near.Pnt(5, 1, c.Location);
+  }
+
+  [Fact]
+  public void ContactElementsCloneBeforeAnyContact() {
+    var arc = new ContactElementArc(Arc(0, 1, -1, 1, 1, 1, true), P(0, 1), new gp_Vec(-1, 0, 0), new gp_Vec(1, 0, 0), true, 0, 0);
+    Assert.Null(arc.Clone().ContactVector);
+    var corner = new ContactElementCorner(P(1, 1), P(0, 1), new gp_Vec(1, 0, 0), new gp_Vec(0, -1, 0), false, 1, 0);
+    Assert.Null(corner.Clone().Location);
   }
 
   [Fact]
@@ -484,6 +508,9 @@ public class DressingTests {
     Assert.Equal(ProfilingParallel.ProfilingParallelError.NoContactAtEndPoint, end.Error);
     var start = new ProfilingParallel(new List<GeomAdaptor_Curve> { Line(2, -3, 0, 0), Line(0, 0, 4, 0) }, pt, 2, 2);
     Assert.Equal(ProfilingParallel.ProfilingParallelError.NoContactAtStartPoint, start.Error);
+    // A dip narrower than the tip stops the calculation, and that is reported.
+    var dip = new ProfilingParallel(new List<GeomAdaptor_Curve> { Line(0, 0, 4, 0), Arc(4.3, 0, 4, 0, 4.6, 0, true), Line(4.6, 0, 10, 0) }, pt, 2, 2);
+    Assert.Equal(ProfilingParallel.ProfilingParallelError.CalculationAborted, dip.Error);
   }
 }
 
@@ -502,6 +529,35 @@ public class PurgeTests {
     // Each pass ends where the tool centre touches the sloped flank: x = 2y + 80 - sqrt(5).
     Assert.All(lower, c => Near.Val(2 * End(c).Y() + 80 - Math.Sqrt(5), End(c).X()));
     Near.Pnt(-5, 0, Start(lower.Single(c => Math.Abs(Start(c).Y()) < 1e-9)));
+  }
+
+  [Fact]
+  public void FallingRawPiecesAreCutWhereTheToolMeetsTheRawAndBridgedToTheRisingOne() {
+    var tilted = new List<GeomAdaptor_Curve> { Line(0, 0, 0.04, 0.01) };
+    var bar = new List<GeomAdaptor_Curve> { Line(0, 0, 3, 0) };
+    // The tool meets the far flank only between the last scan step and the end of the falling line.
+    var late = new SpecialRawCurves(tilted, new List<GeomAdaptor_Curve> { Line(0, 10, 10, 0), Line(10, 0, 10.02, 0), Line(10.02, 0, 10.03, 10) }).ModifiedRawCurves;
+    Assert.Equal(3, late.Count);
+    Near.Pnt(0, 10, Start(late[0]));
+    Near.Val(late[1].Value(late[1].FirstParameter()).Y(), End(late[1]).Y());
+    Near.Pnt(10.03, 10, End(late[2]));
+    // A falling line with parameters from 100 on; the bridge skips the horizontal bottom.
+    var dir = new gp_Dir(1, -1, 0);
+    var far = new GeomAdaptor_Curve(new Geom.Geom_Line(new gp_Pnt(-100 * dir.X(), 10 - 100 * dir.Y(), 0), dir), 100, 100 + Math.Sqrt(200));
+    var bridged = new SpecialRawCurves(bar, new List<GeomAdaptor_Curve> { far, Line(10, 0, 12, 0), Line(12, 0, 22, 10) }).ModifiedRawCurves;
+    Assert.Equal(3, bridged.Count);
+    Near.Pnt(9.5, 0.5, Start(bridged[1]), 1e-5);
+    Near.Pnt(12.5, 0.5, End(bridged[1]), 1e-5);
+    // Arcs split at their lowest points come before the notch, which is still bridged; so is each arc.
+    var arcs = new SpecialRawCurves(bar, new List<GeomAdaptor_Curve> { Arc(-30, 10, -35, 10, -25, 10, true), Arc(-20, 10, -25, 10, -15, 10, true),
+      Line(-15, 10, -5, 0), Line(-5, 0, 5, 10) }).ModifiedRawCurves;
+    Assert.Equal(9, arcs.Count);
+    Near.Pnt(-6.5, 1.5, Start(arcs[7]), 1e-5);
+    Near.Pnt(-3.5, 1.5, End(arcs[7]), 1e-5);
+    // A quarter arc that ends at its lowest point is kept.
+    var quarter = new SpecialRawCurves(tilted, new List<GeomAdaptor_Curve> { Arc(0, 5, -5, 5, 0, 0, true), Line(0, 0, 3, 3) }).ModifiedRawCurves;
+    Assert.True(Near.Circle(quarter[0]));
+    Near.Pnt(-5, 5, Start(quarter[0]));
   }
 
   [Fact]

@@ -175,6 +175,9 @@ namespace OCCTools.Tests
                 "N150 G03 Z-8.000 X-28.000 R4.000", "N160 G02 Z-10.000 X-32.000 R2.000", "N170 G01 Z-20.000 X-32.000", "N180 G00 X[#140*2]", "N190 G00 Z#141", "N200 M99", "%" },
                 Blocks(fanuc.CreateNcCode()));
             Assert.False(fanuc.ErrorOccured);
+            // A list that ends with the profile still gets the discharge blocks.
+            v.NCCurves.RemoveAt(v.NCCurves.Count - 1);
+            Assert.Contains("N180 G00 X[#140*2]", Blocks(new NCProfileWheelFanuc("P", v.NCCurves, true, false, true) { DecimalPlaces = 3 }.CreateNcCode()));
         }
 
         [Fact]
@@ -362,6 +365,10 @@ namespace OCCTools.Tests
             Assert.True(generator.ErrorOccured);
             Assert.Throws<ArgumentOutOfRangeException>(() => new NCGFanuc("P", 1, 1, true, true, new List<GeomAdaptor_Curve>()).CreateNCCode());
             Assert.Throws<ArgumentOutOfRangeException>(() => new NCOORFanuc("P", 1, true, true, 1, new NCCurveList()).CreateNcCode());
+            // A half circle whose chord rounds to just over the diameter has the height r.
+            var half = new List<GeomAdaptor_Curve> { Arc(0, 0, 0.1, 15, 195) };
+            Assert.EndsWith("\t0.100\t-0.259\t0.966", Blocks(new NCGFanuc("P", 1, 1, true, true, half) { DecimalPlaces = 3 }.CreateNCCode()).Last());
+            Assert.EndsWith("\t0.100\t-0.259\t0.966", Blocks(new NCOORFanuc("P", 1, true, true, 1, new NCCurveList(half, 1, false)) { DecimalPlaces = 3 }.CreateNcCode()).Last());
         }
 
         [Fact]

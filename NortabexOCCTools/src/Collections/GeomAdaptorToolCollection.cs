@@ -544,15 +544,14 @@ namespace Nortabex.OCCTools.Collections
                         {
                             // Position of parameter 0, which is Point itself on the line.
                             int EndTangentAtZero = Sort.GetPositionOfValueInList(0);
-                            double d1 = CurvePoints[0].Distance(new gp_Pnt(0, 0, 0));
-                            // The curve point is looked up by its distance to the origin used as a
-                            // line parameter; this matches the line parameter only when Point is
-                            // the origin.
+                            // The curve point's line parameter is its distance from Point, where
+                            // the line starts.
+                            double d1 = CurvePoints[0].Distance(Point);
                             int NewEndTangentPosition = Sort.GetPositionOfValueInList(d1, 1E-6);
 
                             //EndTangentAtZero gerade, neuer Tangentenpunkt ungerade
                             //EndTangentAtZero ungerade, neuer Tangentenpunkt gerade
-                            if (d1 > this.m_Settings.Tolerance)//nicht bei 0,0,0
+                            if (d1 > this.m_Settings.Tolerance)//nicht bei Point
                             {
                                 // When the index distance between the two positions has the parity
                                 // named in the comment above, the tangent points the other way
@@ -1202,10 +1201,11 @@ namespace Nortabex.OCCTools.Collections
                     Eintemp.Add(GeomAdaptorList[j]);
                 }
                 // SplitCurve returns one element when the point lies at an end within Tolerance,
-                // and two when it lies inside.
+                // two when it lies inside, and none when it lies farther than Tolerance; the
+                // curve then stays whole, as at an end.
                 List<GeomAdaptor_Curve> splitted = this.SplitCurve(GeomAdaptorList[index[0]], StartPoint);
                 bool insertOccured = false;
-                Eintemp.Add(splitted[0]);
+                Eintemp.Add(splitted.Count > 0 ? splitted[0] : GeomAdaptorList[index[0]]);
                 if (splitted.Count > 1)
                 {
                     Eintemp.Add(splitted[1]);
@@ -1359,8 +1359,7 @@ namespace Nortabex.OCCTools.Collections
                         }
                     }
                 }
-                // When no projection lies within Tolerance, the result stays empty and callers
-                // that read element 0 fail.
+                // When no projection lies within Tolerance, the result stays empty.
                 projector.Dispose();
             }
             else
@@ -2799,13 +2798,16 @@ namespace Nortabex.OCCTools.Collections
             {
                 if (curves[i] != null && curves[i].GetCurveType() == GeomAbs_CurveType.GeomAbs_Circle)
                 { // http://stackoverflow.com/questions/8646995/calculate-bulge-of-an-arc-segment-for-geometry-intersection
-                    // For chord c and radius r the arc height is r - ½√(4r² - c²); for r = 10 and
-                    // c = 1 that is about 0.0125.
+                    // For chord c and radius r the arc height is r - ½√(4r² - c²), or r + ½√(4r² - c²)
+                    // for an arc over half a turn; for r = 10 and c = 1 that is about 0.0125 or 19.99.
                     double c = curves[i].Value(curves[i].FirstParameter()).Distance(curves[i].Value(curves[i].LastParameter()));
                     double r = curves[i].Circle().Radius();
-                    // An arc of the minor side flatter than segmentHeigth is replaced by a
-                    // straight line between its ends.
-                    if (r - 0.5 * Math.Sqrt(4 * Math.Pow(r, 2) - Math.Pow(c, 2)) < segmentHeigth)
+                    double centerToChord = 0.5 * Math.Sqrt(4 * Math.Pow(r, 2) - Math.Pow(c, 2));
+                    if (curves[i].LastParameter() - curves[i].FirstParameter() > Math.PI)
+                        centerToChord = -centerToChord;
+                    // An arc flatter than segmentHeigth is replaced by a straight line between its
+                    // ends.
+                    if (r - centerToChord < segmentHeigth)
                     {
                         curves[i] = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(curves[i].Value(curves[i].FirstParameter()),
                             curves[i].Value(curves[i].LastParameter())).Edge()).Curve();

@@ -47,8 +47,8 @@ namespace Nortabex.OCCTools.NCGeneration
             double l = curve.Value(curve.FirstParameter()).Distance(p);
 
             // Sagitta of the chord: h = R - sqrt(R² - (l/2)²). Example: R = 5 and l = 8 give 5 - 3
-            // = 2.
-            double h2 = R - Math.Pow((Math.Pow(R, 2) - Math.Pow(l / 2, 2)), 0.5);
+            // = 2. A chord that rounding makes longer than the diameter counts as the diameter.
+            double h2 = R - Math.Pow(Math.Max(0, Math.Pow(R, 2) - Math.Pow(l / 2, 2)), 0.5);
 
             //we need a curve so that the z direction is towards the center of the circle
             //so we check if the orientation of the curve is in the same orrientation as the

@@ -314,8 +314,9 @@ namespace Nortabex.OCCTools.NCGeneration
             double Radius = curve.Circle().Radius();
             double LenghtOfChord = curve.Value(curve.FirstParameter()).Distance(endCurvePoint);
             // This is the arc height (sagitta) of the minor arc, r - sqrt(r² - (c/2)²). For
-            // example, r=10 and c=12 give 10-8=2.
-            double Bulge = Radius - Math.Pow((Math.Pow(Radius, 2) - Math.Pow(LenghtOfChord / 2, 2)), 0.5);
+            // example, r=10 and c=12 give 10-8=2. A chord that rounding makes longer than the
+            // diameter counts as the diameter.
+            double Bulge = Radius - Math.Pow(Math.Max(0, Math.Pow(Radius, 2) - Math.Pow(LenghtOfChord / 2, 2)), 0.5);
 
             double fParam = curve.FirstParameter();
             double lParam = curve.LastParameter();

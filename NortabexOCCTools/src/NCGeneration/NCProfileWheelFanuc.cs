@@ -183,7 +183,10 @@ namespace Nortabex.OCCTools.NCGeneration
 
       //blind discharge:
       sb.Append("N" + nr + " G00 X[#140*2]" + _ncFanuc.FormatLineFeed);
-      _curves[i].NCLineIndex = GetNcLineIndex(nr);
+      if (i < _curves.Count)
+      {
+        _curves[i].NCLineIndex = GetNcLineIndex(nr);
+      }
 
       i++;
       nr += 10;

@@ -120,17 +120,17 @@ namespace Nortabex.OCCTools.Profiling
 		}
 
         /// <summary>
-        /// Copies the computed state as well as the geometry; m_Parameter is not copied and reads
-        /// as zero in the clone.
+        /// Copies the computed state as well as the geometry, null where no contact has been
+        /// calculated yet; m_Parameter is not copied and reads as zero in the clone.
         /// </summary>
         public override ContactElement Clone()
         {
             ContactElement tmpElement = new ContactElementArc(m_Curve, m_TCP, m_StartNormal, m_EndNormal, m_CCW,
                 m_ID, GeometryIndex);
-            ((ContactElementArc)tmpElement).m_ContactVector = m_ContactVector.MakeCopy();
+            ((ContactElementArc)tmpElement).m_ContactVector = m_ContactVector?.MakeCopy();
             ((ContactElementArc)tmpElement).m_TCPToCenter = m_TCPToCenter.MakeCopy();
             ((ContactElementArc)tmpElement).m_Radius = m_Radius;
-            ((ContactElementArc)tmpElement).m_Location = Location.MakeCopy();
+            ((ContactElementArc)tmpElement).m_Location = Location?.MakeCopy();
             ((ContactElementArc)tmpElement).m_GeometryIndex = GeometryIndex;
             return tmpElement;
         }
@@ -231,7 +231,7 @@ namespace Nortabex.OCCTools.Profiling
             ContactElement tmpElement = new ContactElementCorner(m_Point, m_TCP,
                 m_StartNormal, m_EndNormal, m_CCW, m_ID, GeometryIndex);
             ((ContactElementCorner)tmpElement).m_ContactVector = m_ContactVector.MakeCopy();
-            ((ContactElementCorner)tmpElement).m_Location = Location.MakeCopy();
+            ((ContactElementCorner)tmpElement).m_Location = Location?.MakeCopy();
             return tmpElement;
         }
 

@@ -574,6 +574,7 @@ namespace Nortabex.OCCTools.Profiling {
 				RemoveIntersections();
 				CloseGaps();
 			} catch {
+				Error = ProfilingParallelError.CalculationAborted;
 			}
 		}
 		private void RemoveIntersections() {
@@ -965,6 +966,10 @@ namespace Nortabex.OCCTools.Profiling {
 			/// Das Profil und das Werkzeug berühren sich nicht an der Endposition des Profils.
 			/// </summary>
 			NoContactAtEndPoint = 2,
+			/// <summary>
+			/// Die Berechnung der TCP-Bahn wurde abgebrochen.
+			/// </summary>
+			CalculationAborted = 3,
 		}
 		#endregion
 	}

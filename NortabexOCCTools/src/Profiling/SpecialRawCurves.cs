@@ -79,39 +79,33 @@ namespace Nortabex.OCCTools.Profiling
                         var circle = new List<GeomAdaptor_Curve>() { item };
 
                         // If the arc passes its lowest point, it is split there into a falling
-                        // half followed by a rising half.
-                        if (this.m_GeomTool.IsPointInContour(circle, middle2))
+                        // half followed by a rising half. A turning point at an end of the arc
+                        // splits nothing; such an arc is taken whole below.
+                        if (this.m_GeomTool.IsPointInContour(circle, middle2) &&
+                            !middle2.IsEqual(item.Value(item.FirstParameter()), 1e-10) &&
+                            !middle2.IsEqual(item.Value(item.LastParameter()), 1e-10))
                         {
+                            curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), item.Value(item.FirstParameter()), middle2).Edge()).Curve();
+                            curve.Direction = CurveDirection.Falling;
+                            this.m_SpecialRawCurves.Add(curve);
 
-                            // When the turning point is an end of the arc, neither branch adds the
-                            // arc, so it is left out of the split list.
-                            if (!middle2.IsEqual(item.Value(item.FirstParameter()), 1e-10) &&
-                                !middle2.IsEqual(item.Value(item.LastParameter()), 1e-10))
-                            {
-                                curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), item.Value(item.FirstParameter()), middle2).Edge()).Curve();
-                                curve.Direction = CurveDirection.Falling;
-                                this.m_SpecialRawCurves.Add(curve);
-
-                                curve = new SpecialRawCurve();
-                                curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), middle2, item.Value(item.LastParameter())).Edge()).Curve();
-                                curve.Direction = CurveDirection.Raising;
-                                this.m_SpecialRawCurves.Add(curve);
-                            }
+                            curve = new SpecialRawCurve();
+                            curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), middle2, item.Value(item.LastParameter())).Edge()).Curve();
+                            curve.Direction = CurveDirection.Raising;
+                            this.m_SpecialRawCurves.Add(curve);
                         }
-                        else if (this.m_GeomTool.IsPointInContour(circle, middle1))
+                        else if (this.m_GeomTool.IsPointInContour(circle, middle1) &&
+                            !middle1.IsEqual(item.Value(item.FirstParameter()), 1e-10) &&
+                            !middle1.IsEqual(item.Value(item.LastParameter()), 1e-10))
                         {
-                            if (!middle1.IsEqual(item.Value(item.FirstParameter()), 1e-10) &&
-                                !middle1.IsEqual(item.Value(item.LastParameter()), 1e-10))
-                            {
-                                curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), item.Value(item.FirstParameter()), middle1).Edge()).Curve();
-                                curve.Direction = CurveDirection.Raising;
-                                this.m_SpecialRawCurves.Add(curve);
+                            curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), item.Value(item.FirstParameter()), middle1).Edge()).Curve();
+                            curve.Direction = CurveDirection.Raising;
+                            this.m_SpecialRawCurves.Add(curve);
 
-                                curve = new SpecialRawCurve();
-                                curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), middle1, item.Value(item.LastParameter())).Edge()).Curve();
-                                curve.Direction = CurveDirection.Falling;
-                                this.m_SpecialRawCurves.Add(curve);
-                            }
+                            curve = new SpecialRawCurve();
+                            curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), middle1, item.Value(item.LastParameter())).Edge()).Curve();
+                            curve.Direction = CurveDirection.Falling;
+                            this.m_SpecialRawCurves.Add(curve);
                         }
                         else
                         {
@@ -150,8 +144,9 @@ namespace Nortabex.OCCTools.Profiling
             // Rebuilt at the top of each pass because earlier passes replace curves and remove
             // entries in m_SpecialRawCurves.
             var raisingParts = new List<GeomAdaptor_Curve>(this.m_SpecialRawCurves.Where(item => item.Direction == CurveDirection.Raising).Select(item => item.Curve));
-            foreach (var curve in this.m_SpecialRawCurves)
+            while (index < this.m_SpecialRawCurves.Count)
             {
+                var curve = this.m_SpecialRawCurves[index];
                 raisingParts = new List<GeomAdaptor_Curve>(this.m_SpecialRawCurves.Where(item => item.Direction == CurveDirection.Raising).Select(item => item.Curve));
 
                 if (curve.Direction == CurveDirection.Falling)
@@ -185,22 +180,17 @@ namespace Nortabex.OCCTools.Profiling
 
                     // No collision was found while scanning. The end point is checked once more
                     // and the whole piece is kept only if the tool fits there.
-                    if (param1 > curve.Curve.LastParameter())
+                    if (param1 > curve.Curve.LastParameter() && !this.hasIntersection(curve.Curve.Value(curve.Curve.LastParameter()), index))
                     {
-                        param1 = curve.Curve.LastParameter();
-                        pnt = curve.Curve.Value(param1);
-
-                        if (!this.hasIntersection(pnt, index))
-                        {
-                            this.ModifiedRawCurves.Add(curve.Curve);
-                        }
+                        this.ModifiedRawCurves.Add(curve.Curve);
                     }
                     else
                     {
                         // The collision lies between the last free step and the first colliding
-                        // step; bisection narrows this to 1e-14. param1 always stays on the
-                        // collision-free side.
-                        param2 = param1;
+                        // step, or the end point when the scan passed it; bisection narrows this
+                        // to 1e-14, or until the midpoint no longer moves. param1 always stays on
+                        // the collision-free side.
+                        param2 = Math.Min(param1, curve.Curve.LastParameter());
                         param1 = param1 - deltaParam;
 
                         do
@@ -214,7 +204,7 @@ namespace Nortabex.OCCTools.Profiling
                                 param1 = (param1 + param2) / 2;
                             }
                         }
-                        while (param2 - param1 > 0.00000000000001);
+                        while (param2 - param1 > 0.00000000000001 && (param1 + param2) / 2 > param1 && (param1 + param2) / 2 < param2);
 
                         pnt = curve.Curve.Value(param1);
 
@@ -255,8 +245,8 @@ namespace Nortabex.OCCTools.Profiling
                                     this.m_SpecialRawCurves[newIndex].Curve.Value(this.m_SpecialRawCurves[newIndex].Curve.LastParameter())).Edge()).Curve();
 
                             // Removes the pieces skipped by the bridge. Each removal shifts later
-                            // entries down, so index + 1 is reused. This runs inside the foreach
-                            // over the same list.
+                            // entries down, so index + 1 is reused, and the next pass takes the
+                            // trimmed rising piece.
                             for (int i = index + 1; i < newIndex; i++)
                             {
                                 this.m_SpecialRawCurves.RemoveAt(index + 1);
@@ -280,8 +270,8 @@ namespace Nortabex.OCCTools.Profiling
         }
 
         /// <summary>
-        /// Moves the tool outline so its first point sits on pnt, then tests it against the raw
-        /// curves from index onward. Raw curves before index are not checked.
+        /// Moves the tool outline so its first point sits on pnt, then tests it against the split
+        /// raw pieces from index onward. Pieces before index are not checked.
         /// </summary>
         public bool hasIntersection(gp_Pnt pnt, int index)
         {
@@ -302,13 +292,13 @@ namespace Nortabex.OCCTools.Profiling
                 newToolCurves.Add(new BRepAdaptor_Curve(TopoDS.TopoDS.ToEdge(new BRepBuilderAPI_Transform(shape, trsf, true).Shape())).Curve());
             }
 
-            for (int i = index; i < this.m_RawCurves.Count; i++)
+            for (int i = index; i < this.m_SpecialRawCurves.Count; i++)
             {
                 for (int j = 0; j < newToolCurves.Count; j++)
                 {
                     // Any intersection point counts as a collision, including a point that only
                     // touches.
-                    Intersection intersection = new Intersection(this.m_RawCurves[i], newToolCurves[j], true);
+                    Intersection intersection = new Intersection(this.m_SpecialRawCurves[i].Curve, newToolCurves[j], true);
 
                     if (intersection.InCurveIntersectionPoints.Count > 0)
                     {

@@ -201,7 +201,7 @@ namespace Nortabex.OCCTools.Tools
                         nonStraightPart = new List<gp_Pnt>();
                     }
                 }
-                else if (i - startIndex > 0)
+                else if (i - startIndex > 1)
                 {
                     if (nonStraightPart.Count > 0)
                     {
@@ -354,9 +354,8 @@ namespace Nortabex.OCCTools.Tools
                         mergedPoints.Add(curves[i].Value(curves[i].LastParameter()));
 
                         double maxDistance = 0.0;
-                        // The last two points are left out of the deviation check, so a run only
-                        // ends once a deviation has held for more than one step.
-                        for (int j = 1; j < mergedPoints.Count - 2; j++)
+                        // Every inner point is checked against the chord to the newest point.
+                        for (int j = 1; j < mergedPoints.Count - 1; j++)
                         {
                             double dist = tc.GetDistancePointLine(new Point3D(mergedPoints[0].X(), mergedPoints[0].Y(), mergedPoints[0].Z()),
                                                            new Point3D(mergedPoints[mergedPoints.Count - 1].X(), mergedPoints[mergedPoints.Count - 1].Y(), mergedPoints[mergedPoints.Count - 1].Z()),
@@ -367,17 +366,17 @@ namespace Nortabex.OCCTools.Tools
                             {
                                 if (mergedPoints.Count==3)
                                 {
-                                    newEdges.Add(curves[i]);
+                                    newEdges.Add(curves[i - 1]);
                                 }
                                 if (mergedPoints.Count > 3)
                                 {
                                 newEdges.Add(new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(mergedPoints[0], mergedPoints[mergedPoints.Count - 2]).Edge()).Curve());
                                 
                                 }
-                                // When the run closes, the current curve is processed again as the
-                                // start of a new run. With exactly three points the current line
-                                // is added immediately as well, so it can appear twice in the
-                                // output.
+                                // When the run closes, the chord ends at the point before the newest
+                                // one, which with exactly three points is the previous line itself,
+                                // and the current curve is processed again as the start of a new
+                                // run.
                                 i--;
                                 mergedPoints = new List<gp_Pnt>();
                                 merged = false;

@@ -429,9 +429,8 @@ namespace Nortabex.OCCTools.Tools
 						return;
 					}
 				}
-				// HasContact is overwritten on every non-crossing candidate, so it reflects the
-				// last such hit, not any of them.
-				HasContact = parameter1 > firstParameter1 - actualTolerance1 && parameter1 < lastParameter1 + actualTolerance1 && parameter2 > firstParameter2 - actualTolerance2 && parameter2 < lastParameter2 + actualTolerance2;
+				// HasContact stays set once any non-crossing candidate lies within both curves.
+				HasContact = HasContact || parameter1 > firstParameter1 - actualTolerance1 && parameter1 < lastParameter1 + actualTolerance1 && parameter2 > firstParameter2 - actualTolerance2 && parameter2 < lastParameter2 + actualTolerance2;
 			}
 		}
 	}

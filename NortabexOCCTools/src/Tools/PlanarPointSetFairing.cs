@@ -138,11 +138,12 @@ namespace Nortabex.OCCTools.Tools
             if (Closed == true)
             {
                 // closed contour
-                if (m_OriginalPoints.Count >= m_NumberOfEquations)
+                if (m_OriginalPoints.Count + m_StartOffset >= m_NumberOfEquations)
                 {
-                    // With at least m_NumberOfEquations input points the contour is later solved
-                    // in overlapping sub-parts, and the end tangents are derived from the chords
-                    // instead of taken from the arguments.
+                    // When the input points and the padding copied from the start reach
+                    // m_NumberOfEquations, the contour is later solved in overlapping sub-parts,
+                    // and the end tangents are derived from the chords instead of taken from the
+                    // arguments.
                     m_TypeOfContour = TypeOfContourEnum.LargeClosedContour;
                 }
                 else

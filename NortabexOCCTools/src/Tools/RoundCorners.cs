@@ -126,7 +126,6 @@ namespace Nortabex.OCCTools.Tools
             try
             {
                 DoRounding();
-                m_ModificationDone = true;
             }
             catch
             {
@@ -169,6 +168,7 @@ namespace Nortabex.OCCTools.Tools
                 {
                     m_RoundedContour = RoundInnerCorner(m_TmpContour[0], m_TmpContour[1], 1, !sC.HasGaps);
                 }
+                m_ModificationDone = m_Error == Tools.RoundCorners.RoundingError.NoError;
             }
         }
         private List<GeomAdaptor.GeomAdaptor_Curve> RoundInnerCorner(

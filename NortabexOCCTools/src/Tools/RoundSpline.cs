@@ -374,11 +374,11 @@ namespace Nortabex.OCCTools.Tools
                         // Restarts the contact search at the first sample strictly after the arc's
                         // exit, so the next pass cannot find the same violation again.
                         index = 1;
-                        while ((uniDeflection.Parameter(index) < (m_LastParameter + 0.00000001)) && (index <= uniDeflection.NbPoints()))
+                        while ((index <= uniDeflection.NbPoints()) && (uniDeflection.Parameter(index) < (m_LastParameter + 0.00000001)))
                         {
                             index++;
                         }
-                        paramStart = uniDeflection.Parameter(index);
+                        paramStart = index <= uniDeflection.NbPoints() ? uniDeflection.Parameter(index) : m_Spline.LastParameter() + closedSplineDifference;
                     }
                     else
                     {
