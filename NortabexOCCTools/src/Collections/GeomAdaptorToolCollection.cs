@@ -551,18 +551,17 @@ namespace Nortabex.OCCTools.Collections
 
                             //EndTangentAtZero gerade, neuer Tangentenpunkt ungerade
                             //EndTangentAtZero ungerade, neuer Tangentenpunkt gerade
-                            if (d1 > this.m_Settings.Tolerance)//nicht bei Point
+                            // When the index distance between the two positions has the parity
+                            // named in the comment above, the tangent points the other way along
+                            // the contour and is negated before the angle test. The curve point
+                            // always lies farther than Tolerance from Point, as the loop above
+                            // dropped the nearer ones.
+                            if ((EndTangentAtZero % 2 == 0 &&
+                                ((Math.Abs(NewEndTangentPosition - EndTangentAtZero) % 2) == 1)) ||
+                                (EndTangentAtZero % 2 == 1 &&
+                                ((Math.Abs(NewEndTangentPosition - EndTangentAtZero) % 2) == 0)))
                             {
-                                // When the index distance between the two positions has the parity
-                                // named in the comment above, the tangent points the other way
-                                // along the contour and is negated before the angle test.
-                                if ((EndTangentAtZero % 2 == 0 &&
-                                    ((Math.Abs(NewEndTangentPosition - EndTangentAtZero) % 2) == 1)) ||
-                                    (EndTangentAtZero % 2 == 1 &&
-                                    ((Math.Abs(NewEndTangentPosition - EndTangentAtZero) % 2) == 0)))
-                                {
-                                    EndTangent = new gp_Vec(-EndTangent.X(), -EndTangent.Y(), -EndTangent.Z());
-                                }
+                                EndTangent = new gp_Vec(-EndTangent.X(), -EndTangent.Y(), -EndTangent.Z());
                             }
                             // A non-negative angle from the ray to the tangent, seen along the
                             // plane normal, means counter-clockwise travel.
