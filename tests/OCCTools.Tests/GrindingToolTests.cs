@@ -352,6 +352,13 @@ public class SimulationTests {
       Near.Val(expected, pg.GrindedProfile[i].Y, 1e-3);
       Near.Val(pg.GrindedProfile[i].Y, pg.WorkpieceY[i]);
     }
+    // A clockwise tool arc is taken as the counter-clockwise arc over the same points.
+    var g = new Nortabex.OCCTools.Collections.GeomAdaptorToolCollection();
+    var quarter = Arc(0, 0, 2, 0, 0, 2, true);
+    Assert.All(g.ConvertToToolColectionGeometries(new List<GeomAdaptor_Curve> { quarter, g.ChangeDirection(quarter) }).Cast<Nortabex.ToolCollection.TCMath.Arc>(), a => {
+      Near.Val(0, Math.IEEERemainder(a.StartAngle, 2 * Math.PI));
+      Near.Val(Math.PI / 2, a.Sweep);
+    });
   }
 
   static List<GeomAdaptor_Curve> Thread() { return new List<GeomAdaptor_Curve> { Line(-1, 0, 0, 1.5), Line(0, 1.5, 1, 0) }; }
@@ -499,6 +506,13 @@ public class DressingTests {
       foreach (var c in t)
         for (int i = 0; i <= 4; i++) Near.Val(1, Dist(Step(), c.Value(c.FirstParameter() + i * (c.LastParameter() - c.FirstParameter()) / 4)));
     }
+    // A flat-bottomed tool on a line that ends in a concave arc: the line ends where the far corner meets the arc.
+    var flat = new ProfilingTool(new List<GeomAdaptor_Curve> { Line(-2, 5, -2, 1), Arc(-1, 1, -2, 1, -1, 0, true), Line(-1, 0, 1, 0),
+      Arc(1, 1, 1, 0, 2, 1, true), Line(2, 1, 2, 5) }, new List<GeomAdaptor_Curve>(), P(0, 1), true);
+    var valley = new ProfilingParallel(new List<GeomAdaptor_Curve> { Line(0, 0, 10, 0), Arc(10, 5, 10, 0, 15, 5, true) }, flat, 2, 2).TcpTrack;
+    Assert.Equal(2, valley.Count);
+    Near.Pnt(9, 1, End(valley[0]));
+    Near.Pnt(13, 5, End(valley[1]));
   }
 
   [Fact]
@@ -558,6 +572,12 @@ public class PurgeTests {
     var quarter = new SpecialRawCurves(tilted, new List<GeomAdaptor_Curve> { Arc(0, 5, -5, 5, 0, 0, true), Line(0, 0, 3, 3) }).ModifiedRawCurves;
     Assert.True(Near.Circle(quarter[0]));
     Near.Pnt(-5, 5, Start(quarter[0]));
+    // A clockwise bulge over its highest and lowest points rises, falls down the free side and rises again.
+    double a = 100 * Math.PI / 180, b = 200 * Math.PI / 180;
+    var bulge = new SpecialRawCurves(bar, new List<GeomAdaptor_Curve> { Arc(0, 0, 5 * Math.Cos(a), 5 * Math.Sin(a), 5 * Math.Cos(b), 5 * Math.Sin(b), false) }).ModifiedRawCurves;
+    Assert.Equal(3, bulge.Count);
+    Near.Pnt(0, 5, End(bulge[0]));
+    Near.Pnt(0, -5, End(bulge[1]));
   }
 
   [Fact]

@@ -2461,9 +2461,18 @@ namespace Nortabex.OCCTools.Collections
                         gp_Pnt loc = curve.Circle().Location();
                         Trigonometry trigo = new Trigonometry();
                         // For a CCW arc the radius direction lies 90° behind the tangent, so
-                        // tangent angle minus π/2 gives the polar angle of the point.
-                        double angleStart = trigo.GetAngle(vec.X(), vec.Y()) - (Math.PI / 2);
-                        double angleEnd = trigo.GetAngle(vec2.X(), vec2.Y()) - (Math.PI / 2);
+                        // tangent angle minus π/2 gives the polar angle of the point; for a CW arc
+                        // it lies 90° ahead, and the arc is stored as the CCW arc from its end to
+                        // its start.
+                        double turn = new gp_Vec(loc, pnt).Crossed(vec).Z() < 0 ? -1 : 1;
+                        double angleStart = trigo.GetAngle(vec.X(), vec.Y()) - turn * (Math.PI / 2);
+                        double angleEnd = trigo.GetAngle(vec2.X(), vec2.Y()) - turn * (Math.PI / 2);
+                        if (turn < 0)
+                        {
+                            double swap = angleStart;
+                            angleStart = angleEnd;
+                            angleEnd = swap;
+                        }
                         // The end angle is raised by full turns until it is not below the start,
                         // so the sweep is positive.
                         while (angleEnd < angleStart)

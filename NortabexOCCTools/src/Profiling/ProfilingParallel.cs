@@ -115,7 +115,7 @@ namespace Nortabex.OCCTools.Profiling {
 		/// <param name="toolDirectionPositive">Abrichtscheibe wird positiv verfahren (Richtung +Y).</param>
 		public ProfilingParallel(List<GeomAdaptor_Curve> profile, ProfilingTool profilingTool, bool leftSide = true, bool toolDirectionPositive = true) {
 			#region set parameter
-			_profile = profile; // Convex-Profil
+			_profile = new SortContour(profile, TypeOfContour.Open).SortedContour; // Convex-Profil, sorted before the boxes are built
 			_profilingTool = profilingTool;
 			_leftSide = leftSide;
 			_overtravelLeft = 5;
@@ -269,10 +269,9 @@ namespace Nortabex.OCCTools.Profiling {
 								_currentIterationTolerance = _fineIterationAngleTolerance;
 								break;
 						}
-						// A line directly followed by a circle may have to end early. The
-						// condition i < Count - 2 excludes the last two curves, so the final
-						// line-circle pair is never shortened.
-						if (i < _profile.Count - 2 && crntCrv.GetCurveType() == GeomAbs_CurveType.GeomAbs_Line && _profile[i + 1].GetCurveType() == GeomAbs_CurveType.GeomAbs_Circle) {
+						// A line directly followed by a circle may have to end early, the final
+						// line-circle pair too.
+						if (i < _profile.Count - 1 && crntCrv.GetCurveType() == GeomAbs_CurveType.GeomAbs_Line && _profile[i + 1].GetCurveType() == GeomAbs_CurveType.GeomAbs_Circle) {
 							//	straight and circle follow
 							//	straight line may be too long -> correct length necessary
 							gp_Vec normalStraight = new gp_Vec();

@@ -78,25 +78,47 @@ namespace Nortabex.OCCTools.Profiling
 
                         var circle = new List<GeomAdaptor_Curve>() { item };
 
+                        bool top = this.m_GeomTool.IsPointInContour(circle, middle1) &&
+                            !middle1.IsEqual(item.Value(item.FirstParameter()), 1e-10) &&
+                            !middle1.IsEqual(item.Value(item.LastParameter()), 1e-10);
+
                         // If the arc passes its lowest point, it is split there into a falling
-                        // half followed by a rising half. A turning point at an end of the arc
+                        // half followed by a rising half. An arc that passes its highest point
+                        // too is also split there: it first rises to it when it starts rising,
+                        // else it falls from it last. A turning point at an end of the arc
                         // splits nothing; such an arc is taken whole below.
                         if (this.m_GeomTool.IsPointInContour(circle, middle2) &&
                             !middle2.IsEqual(item.Value(item.FirstParameter()), 1e-10) &&
                             !middle2.IsEqual(item.Value(item.LastParameter()), 1e-10))
                         {
-                            curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), item.Value(item.FirstParameter()), middle2).Edge()).Curve();
+                            var start = top && dir.Y() > 0 ? middle1 : item.Value(item.FirstParameter());
+                            var end = top && dir.Y() <= 0 ? middle1 : item.Value(item.LastParameter());
+                            if (top && dir.Y() > 0)
+                            {
+                                curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), item.Value(item.FirstParameter()), middle1).Edge()).Curve();
+                                curve.Direction = CurveDirection.Raising;
+                                this.m_SpecialRawCurves.Add(curve);
+                                curve = new SpecialRawCurve();
+                            }
+
+                            curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), start, middle2).Edge()).Curve();
                             curve.Direction = CurveDirection.Falling;
                             this.m_SpecialRawCurves.Add(curve);
 
                             curve = new SpecialRawCurve();
-                            curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), middle2, item.Value(item.LastParameter())).Edge()).Curve();
+                            curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), middle2, end).Edge()).Curve();
                             curve.Direction = CurveDirection.Raising;
                             this.m_SpecialRawCurves.Add(curve);
+
+                            if (top && dir.Y() <= 0)
+                            {
+                                curve = new SpecialRawCurve();
+                                curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), middle1, item.Value(item.LastParameter())).Edge()).Curve();
+                                curve.Direction = CurveDirection.Falling;
+                                this.m_SpecialRawCurves.Add(curve);
+                            }
                         }
-                        else if (this.m_GeomTool.IsPointInContour(circle, middle1) &&
-                            !middle1.IsEqual(item.Value(item.FirstParameter()), 1e-10) &&
-                            !middle1.IsEqual(item.Value(item.LastParameter()), 1e-10))
+                        else if (top)
                         {
                             curve.Curve = new BRepAdaptor_Curve(new BRepBuilderAPI_MakeEdge(item.Circle(), item.Value(item.FirstParameter()), middle1).Edge()).Curve();
                             curve.Direction = CurveDirection.Raising;
